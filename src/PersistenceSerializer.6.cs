@@ -1,0 +1,301 @@
+using System;
+
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+using com.torvinex.panda.proto;
+
+public sealed partial class PersistenceSerializer : TypeModel
+{
+    /// <summary>
+    /// Writes one ContestTemplate as protobuf fields in ascending field-number order. The numbers
+    /// are the keys a reader matches on, so changing one makes stored records read into the wrong
+    /// member.
+    /// </summary>
+    private static void Write(global::com.torvinex.panda.proto.ContestTemplate obj, ProtoWriter dest)
+    {
+        // Only the exact type is accepted. A subclass would lose any members this writer does not
+        // list, so it throws instead of writing a partial record.
+        if(obj.GetType() != typeof(global::com.torvinex.panda.proto.ContestTemplate))
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.panda.proto.ContestTemplate), obj.GetType());
+        // Only null is skipped here. An empty id is still written, as a zero-length field, unlike
+        // the optional texts further down.
+        if(obj.id != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            ProtoWriter.WriteString(obj.id, dest);
+        }
+        // Fields 2 to 6 are always written, even when zero, so a reader always finds them. As
+        // varints, 90 minutes takes one byte and 300 takes two. A negative Int32 is sign-extended
+        // and takes ten bytes.
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+        ProtoWriter.WriteInt64((long)obj.registrationStart, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+        ProtoWriter.WriteInt64((long)obj.registrationEnd, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+        ProtoWriter.WriteInt32((int)obj.durationMinutes, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
+        ProtoWriter.WriteInt32((int)obj.preContestMinutes, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
+        ProtoWriter.WriteInt32((int)obj.postContestMinutes, dest);
+        // Like id, contestType is skipped only when null. An empty string is still written.
+        if(obj.contestType != null)
+        {
+            ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+            ProtoWriter.WriteString(obj.contestType, dest);
+        }
+        if(obj.rewards != null)
+        {
+            // Each reward becomes its own field-8 entry, in list order. A null or empty list
+            // writes nothing for field 8.
+            foreach(global::com.torvinex.panda.proto.ContestRewardTemplate rewards in obj.rewards)
+            {
+                ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
+                // StartSubItem and EndSubItem must stay paired around the nested write. The token
+                // holds the place for the length prefix, which is filled in once the reward's
+                // bytes are known.
+                SubItemToken subItemToken = ProtoWriter.StartSubItem(rewards, dest);
+                // This call resolves to the ContestRewardTemplate overload, not back into this
+                // method.
+                Write(rewards, dest);
+                ProtoWriter.EndSubItem(subItemToken, dest);
+            }
+        }
+        // From here on, texts are skipped when null or empty. A reader therefore gets the same
+        // default for both, and "" and null cannot be told apart after a round trip.
+        if((obj.contestIconTxt != null) && (obj.contestIconTxt != ""))
+        {
+            ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
+            ProtoWriter.WriteString(obj.contestIconTxt, dest);
+        }
+        if((obj.contestIconPoints != null) && (obj.contestIconPoints != ""))
+        {
+            ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
+            ProtoWriter.WriteString(obj.contestIconPoints, dest);
+        }
+        if((obj.contestIconTab != null) && (obj.contestIconTab != ""))
+        {
+            ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
+            ProtoWriter.WriteString(obj.contestIconTab, dest);
+        }
+        if((obj.comingSoonHeader != null) && (obj.comingSoonHeader != ""))
+        {
+            ProtoWriter.WriteFieldHeader(12, WireType.String, dest);
+            ProtoWriter.WriteString(obj.comingSoonHeader, dest);
+        }
+        if((obj.comingSoonBody != null) && (obj.comingSoonBody != ""))
+        {
+            ProtoWriter.WriteFieldHeader(13, WireType.String, dest);
+            ProtoWriter.WriteString(obj.comingSoonBody, dest);
+        }
+        if((obj.ComingSoonGraphic != null) && (obj.ComingSoonGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(14, WireType.String, dest);
+            ProtoWriter.WriteString(obj.ComingSoonGraphic, dest);
+        }
+        if((obj.infoHeader != null) && (obj.infoHeader != ""))
+        {
+            ProtoWriter.WriteFieldHeader(15, WireType.String, dest);
+            ProtoWriter.WriteString(obj.infoHeader, dest);
+        }
+        if((obj.infoBody != null) && (obj.infoBody != ""))
+        {
+            ProtoWriter.WriteFieldHeader(16, WireType.String, dest);
+            ProtoWriter.WriteString(obj.infoBody, dest);
+        }
+        if((obj.infoGraphic != null) && (obj.infoGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(17, WireType.String, dest);
+            ProtoWriter.WriteString(obj.infoGraphic, dest);
+        }
+        if((obj.declareHeader != null) && (obj.declareHeader != ""))
+        {
+            ProtoWriter.WriteFieldHeader(18, WireType.String, dest);
+            ProtoWriter.WriteString(obj.declareHeader, dest);
+        }
+        if((obj.declareBody != null) && (obj.declareBody != ""))
+        {
+            ProtoWriter.WriteFieldHeader(19, WireType.String, dest);
+            ProtoWriter.WriteString(obj.declareBody, dest);
+        }
+        if((obj.declareGraphic != null) && (obj.declareGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(20, WireType.String, dest);
+            ProtoWriter.WriteString(obj.declareGraphic, dest);
+        }
+        if((obj.mapNodePosition != null) && (obj.mapNodePosition != ""))
+        {
+            ProtoWriter.WriteFieldHeader(21, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mapNodePosition, dest);
+        }
+        if((obj.mapNodeIcon != null) && (obj.mapNodeIcon != ""))
+        {
+            ProtoWriter.WriteFieldHeader(22, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mapNodeIcon, dest);
+        }
+        if((obj.mapNodeDisplayCondition != null) && (obj.mapNodeDisplayCondition != ""))
+        {
+            // The numbering goes from 22 straight to 24. Keep each number as it is rather than
+            // closing the gap, or existing records will misread.
+            ProtoWriter.WriteFieldHeader(24, WireType.String, dest);
+            ProtoWriter.WriteString(obj.mapNodeDisplayCondition, dest);
+        }
+        if((obj.name != null) && (obj.name != ""))
+        {
+            ProtoWriter.WriteFieldHeader(25, WireType.String, dest);
+            ProtoWriter.WriteString(obj.name, dest);
+        }
+        if((obj.leaderboardText != null) && (obj.leaderboardText != ""))
+        {
+            ProtoWriter.WriteFieldHeader(26, WireType.String, dest);
+            ProtoWriter.WriteString(obj.leaderboardText, dest);
+        }
+        if((obj.leaderboardGraphic != null) && (obj.leaderboardGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(27, WireType.String, dest);
+            ProtoWriter.WriteString(obj.leaderboardGraphic, dest);
+        }
+        if((obj.pushPrefixContestStarted != null) && (obj.pushPrefixContestStarted != ""))
+        {
+            ProtoWriter.WriteFieldHeader(28, WireType.String, dest);
+            ProtoWriter.WriteString(obj.pushPrefixContestStarted, dest);
+        }
+        if((obj.overHeader != null) && (obj.overHeader != ""))
+        {
+            ProtoWriter.WriteFieldHeader(29, WireType.String, dest);
+            ProtoWriter.WriteString(obj.overHeader, dest);
+        }
+        if((obj.overBody != null) && (obj.overBody != ""))
+        {
+            ProtoWriter.WriteFieldHeader(30, WireType.String, dest);
+            ProtoWriter.WriteString(obj.overBody, dest);
+        }
+        if((obj.postPopupGraphic != null) && (obj.postPopupGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(31, WireType.String, dest);
+            ProtoWriter.WriteString(obj.postPopupGraphic, dest);
+        }
+        if((obj.sideBarTabIcon != null) && (obj.sideBarTabIcon != ""))
+        {
+            ProtoWriter.WriteFieldHeader(32, WireType.String, dest);
+            ProtoWriter.WriteString(obj.sideBarTabIcon, dest);
+        }
+        if((obj.victoryHeader != null) && (obj.victoryHeader != ""))
+        {
+            ProtoWriter.WriteFieldHeader(33, WireType.String, dest);
+            ProtoWriter.WriteString(obj.victoryHeader, dest);
+        }
+        if((obj.victoryBody != null) && (obj.victoryBody != ""))
+        {
+            ProtoWriter.WriteFieldHeader(34, WireType.String, dest);
+            ProtoWriter.WriteString(obj.victoryBody, dest);
+        }
+        if((obj.victorySubHeader != null) && (obj.victorySubHeader != ""))
+        {
+            ProtoWriter.WriteFieldHeader(35, WireType.String, dest);
+            ProtoWriter.WriteString(obj.victorySubHeader, dest);
+        }
+        if((obj.postSideGraphic != null) && (obj.postSideGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(36, WireType.String, dest);
+            ProtoWriter.WriteString(obj.postSideGraphic, dest);
+        }
+        if((obj.inContestGraphic != null) && (obj.inContestGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(37, WireType.String, dest);
+            ProtoWriter.WriteString(obj.inContestGraphic, dest);
+        }
+        if((obj.enrolledGraphic != null) && (obj.enrolledGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(38, WireType.String, dest);
+            ProtoWriter.WriteString(obj.enrolledGraphic, dest);
+        }
+        if((obj.contestRewardRequired != null) && (obj.contestRewardRequired != ""))
+        {
+            ProtoWriter.WriteFieldHeader(39, WireType.String, dest);
+            ProtoWriter.WriteString(obj.contestRewardRequired, dest);
+        }
+        if((obj.newsFeedRef != null) && (obj.newsFeedRef != ""))
+        {
+            ProtoWriter.WriteFieldHeader(40, WireType.String, dest);
+            ProtoWriter.WriteString(obj.newsFeedRef, dest);
+        }
+        if((obj.loseTextKey != null) && (obj.loseTextKey != ""))
+        {
+            ProtoWriter.WriteFieldHeader(41, WireType.String, dest);
+            ProtoWriter.WriteString(obj.loseTextKey, dest);
+        }
+        if((obj.welcomeTitle != null) && (obj.welcomeTitle != ""))
+        {
+            ProtoWriter.WriteFieldHeader(42, WireType.String, dest);
+            ProtoWriter.WriteString(obj.welcomeTitle, dest);
+        }
+        if((obj.welcomeSubtitle != null) && (obj.welcomeSubtitle != ""))
+        {
+            ProtoWriter.WriteFieldHeader(43, WireType.String, dest);
+            ProtoWriter.WriteString(obj.welcomeSubtitle, dest);
+        }
+        if((obj.rewardsToShow != null) && (obj.rewardsToShow != ""))
+        {
+            ProtoWriter.WriteFieldHeader(44, WireType.String, dest);
+            ProtoWriter.WriteString(obj.rewardsToShow, dest);
+        }
+        if((obj.leaderboardSuffix != null) && (obj.leaderboardSuffix != ""))
+        {
+            ProtoWriter.WriteFieldHeader(45, WireType.String, dest);
+            ProtoWriter.WriteString(obj.leaderboardSuffix, dest);
+        }
+        // Although the name suggests a flag, this is a string and follows the same skip-if-empty
+        // rule.
+        if((obj.showGlobalLeaderboard != null) && (obj.showGlobalLeaderboard != ""))
+        {
+            ProtoWriter.WriteFieldHeader(46, WireType.String, dest);
+            ProtoWriter.WriteString(obj.showGlobalLeaderboard, dest);
+        }
+        if((obj.shortName != null) && (obj.shortName != ""))
+        {
+            ProtoWriter.WriteFieldHeader(47, WireType.String, dest);
+            ProtoWriter.WriteString(obj.shortName, dest);
+        }
+        if((obj.explainKey != null) && (obj.explainKey != ""))
+        {
+            ProtoWriter.WriteFieldHeader(48, WireType.String, dest);
+            ProtoWriter.WriteString(obj.explainKey, dest);
+        }
+        if((obj.roomLeaderboardGraphic != null) && (obj.roomLeaderboardGraphic != ""))
+        {
+            ProtoWriter.WriteFieldHeader(49, WireType.String, dest);
+            ProtoWriter.WriteString(obj.roomLeaderboardGraphic, dest);
+        }
+        if((obj.preContestHudCountdownText != null) && (obj.preContestHudCountdownText != ""))
+        {
+            ProtoWriter.WriteFieldHeader(50, WireType.String, dest);
+            ProtoWriter.WriteString(obj.preContestHudCountdownText, dest);
+        }
+        if((obj.protectionControlName != null) && (obj.protectionControlName != ""))
+        {
+            ProtoWriter.WriteFieldHeader(51, WireType.String, dest);
+            ProtoWriter.WriteString(obj.protectionControlName, dest);
+        }
+        // Unlike fields 4 to 6, this count is omitted when it is 0, so a stored 0 and an absent
+        // value read back alike.
+        if(obj.rewardDurationMinutes != default(int))
+        {
+            ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
+            ProtoWriter.WriteInt32((int)obj.rewardDurationMinutes, dest);
+        }
+        if((obj.enrollContestHudCountdownText != null) && (obj.enrollContestHudCountdownText != ""))
+        {
+            ProtoWriter.WriteFieldHeader(53, WireType.String, dest);
+            ProtoWriter.WriteString(obj.enrollContestHudCountdownText, dest);
+        }
+        if((obj.territoryId != null) && (obj.territoryId != ""))
+        {
+            ProtoWriter.WriteFieldHeader(54, WireType.String, dest);
+            ProtoWriter.WriteString(obj.territoryId, dest);
+        }
+        // Any unknown fields captured when the object was read are appended after all known
+        // fields, so they survive a read and rewrite.
+        ProtoWriter.AppendExtensionData(obj, dest);
+    }
+}
