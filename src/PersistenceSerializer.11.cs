@@ -488,4 +488,303 @@ public sealed partial class PersistenceSerializer : TypeModel
         // Extension data is appended last, after all known fields, as in the other writers.
         ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
     }
+
+    private static com.torvinex.panda.proto.TriggerTemplate Read(com.torvinex.panda.proto.TriggerTemplate obj, ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            // Every branch needs the instance, so it is made, and noted, before the switch.
+            if (obj == null)
+            {
+                ProtoReader.NoteObject(obj = new com.torvinex.panda.proto.TriggerTemplate(), source);
+            }
+            switch (field)
+            {
+                case 1:
+                    string id = source.ReadString();
+                    if (id != null)
+                    {
+                        obj.id = id;
+                    }
+                    break;
+                case 2:
+                    string setflags = source.ReadString();
+                    if (setflags != null)
+                    {
+                        obj.setflags = setflags;
+                    }
+                    break;
+                case 3:
+                    string showprompt = source.ReadString();
+                    if (showprompt != null)
+                    {
+                        obj.showprompt = showprompt;
+                    }
+                    break;
+                case 4:
+                    string macro = source.ReadString();
+                    if (macro != null)
+                    {
+                        obj.macro = macro;
+                    }
+                    break;
+                case 5:
+                    string trigger = source.ReadString();
+                    if (trigger != null)
+                    {
+                        obj.trigger = trigger;
+                    }
+                    break;
+                case 6:
+                    string highlight = source.ReadString();
+                    if (highlight != null)
+                    {
+                        obj.highlight = highlight;
+                    }
+                    break;
+                case 7:
+                    obj.ordering = source.ReadInt32();
+                    break;
+                case 8:
+                    string abGroups = source.ReadString();
+                    if (abGroups != null)
+                    {
+                        obj.abGroups = abGroups;
+                    }
+                    break;
+                case 9:
+                    string contexts = source.ReadString();
+                    if (contexts != null)
+                    {
+                        obj.contexts = contexts;
+                    }
+                    break;
+                case 10:
+                    string contextValue = source.ReadString();
+                    if (contextValue != null)
+                    {
+                        obj.contextValue = contextValue;
+                    }
+                    break;
+                case 11:
+                    string requiredFlags = source.ReadString();
+                    if (requiredFlags != null)
+                    {
+                        obj.requiredFlags = requiredFlags;
+                    }
+                    break;
+                case 12:
+                    string notFlags = source.ReadString();
+                    if (notFlags != null)
+                    {
+                        obj.notFlags = notFlags;
+                    }
+                    break;
+                case 13:
+                    string userLevel = source.ReadString();
+                    if (userLevel != null)
+                    {
+                        obj.userLevel = userLevel;
+                    }
+                    break;
+                case 14:
+                    string buildingLevel = source.ReadString();
+                    if (buildingLevel != null)
+                    {
+                        obj.buildingLevel = buildingLevel;
+                    }
+                    break;
+                case 15:
+                    string macroCondition = source.ReadString();
+                    if (macroCondition != null)
+                    {
+                        obj.macroCondition = macroCondition;
+                    }
+                    break;
+                case 16:
+                    string @event = source.ReadString();
+                    if (@event != null)
+                    {
+                        obj.@event = @event;
+                    }
+                    break;
+                case 17:
+                    string battleNode = source.ReadString();
+                    if (battleNode != null)
+                    {
+                        obj.battleNode = battleNode;
+                    }
+                    break;
+                case 25:
+                    List<com.torvinex.panda.proto.StateContext> cachedContexts = obj.cachedContexts;
+                    if (cachedContexts == null)
+                        cachedContexts = new List<com.torvinex.panda.proto.StateContext>();
+                    int cachedContextsField = source.FieldNumber;
+                    do
+                    {
+                        // The wire numbers map back to the members exactly as Write maps them out.
+                        int number = source.ReadInt32();
+                        com.torvinex.panda.proto.StateContext context = default(com.torvinex.panda.proto.StateContext);
+                        switch (number)
+                        {
+                            case 1:
+                                context = com.torvinex.panda.proto.StateContext.StaticDefs;
+                                break;
+                            case 2:
+                                context = com.torvinex.panda.proto.StateContext.GameInit;
+                                break;
+                            case 3:
+                                context = com.torvinex.panda.proto.StateContext.Event;
+                                break;
+                            case 4:
+                                context = com.torvinex.panda.proto.StateContext.BattleNode;
+                                break;
+                            case 5:
+                                context = com.torvinex.panda.proto.StateContext.BattleClientResume;
+                                break;
+                            case 6:
+                                context = com.torvinex.panda.proto.StateContext.BattleClientStart;
+                                break;
+                            case 7:
+                                context = com.torvinex.panda.proto.StateContext.BattleClientEnd;
+                                break;
+                            case 8:
+                                context = com.torvinex.panda.proto.StateContext.CollectCoins;
+                                break;
+                            case 9:
+                                context = com.torvinex.panda.proto.StateContext.AttackShield;
+                                break;
+                            case 10:
+                                context = com.torvinex.panda.proto.StateContext.ShieldForfiet;
+                                break;
+                            case 11:
+                                context = com.torvinex.panda.proto.StateContext.BattleNodeEnd;
+                                break;
+                            case 12:
+                                context = com.torvinex.panda.proto.StateContext.ScoutReport;
+                                break;
+                            case 13:
+                                context = com.torvinex.panda.proto.StateContext.Attack;
+                                break;
+                            case 14:
+                                context = com.torvinex.panda.proto.StateContext.BattleResult;
+                                break;
+                            case 15:
+                                context = com.torvinex.panda.proto.StateContext.LossTimeout;
+                                break;
+                            case 16:
+                                context = com.torvinex.panda.proto.StateContext.BattleReplay;
+                                break;
+                            case 17:
+                                context = com.torvinex.panda.proto.StateContext.BattleReplayEnd;
+                                break;
+                            case 18:
+                                context = com.torvinex.panda.proto.StateContext.BattlePlayback;
+                                break;
+                            case 19:
+                                context = com.torvinex.panda.proto.StateContext.BattlePlaybackEnd;
+                                break;
+                            case 20:
+                                context = com.torvinex.panda.proto.StateContext.Chat;
+                                break;
+                            case 21:
+                                context = com.torvinex.panda.proto.StateContext.MyInternalChat;
+                                break;
+                            case 22:
+                                context = com.torvinex.panda.proto.StateContext.AllianceInternalChat;
+                                break;
+                            case 23:
+                                context = com.torvinex.panda.proto.StateContext.Generic;
+                                break;
+                            case 24:
+                                context = com.torvinex.panda.proto.StateContext.LeagueInternalChat;
+                                break;
+                            case 25:
+                                context = com.torvinex.panda.proto.StateContext.Hint;
+                                break;
+                            case 26:
+                                context = com.torvinex.panda.proto.StateContext.EventInternalChat;
+                                break;
+                            case 27:
+                                context = com.torvinex.panda.proto.StateContext.GooglePermissions;
+                                break;
+                            case 28:
+                                context = com.torvinex.panda.proto.StateContext.ShortLinks;
+                                break;
+                            case 29:
+                                context = com.torvinex.panda.proto.StateContext.GoogleSaveState;
+                                break;
+                            case 30:
+                                context = com.torvinex.panda.proto.StateContext.GameUpdate;
+                                break;
+                            case 31:
+                                context = com.torvinex.panda.proto.StateContext.FacebookLogin;
+                                break;
+                            case 32:
+                                context = com.torvinex.panda.proto.StateContext.AllianceInvite;
+                                break;
+                            default:
+                                source.ThrowEnumException(typeof(com.torvinex.panda.proto.StateContext), number);
+                                break;
+                        }
+                        cachedContexts.Add(context);
+                    }
+                    while (source.TryReadFieldHeader(cachedContextsField));
+                    break;
+                case 26:
+                    List<string> cachedRequiredFlags = obj.cachedRequiredFlags;
+                    if (cachedRequiredFlags == null)
+                        cachedRequiredFlags = new List<string>();
+                    int cachedRequiredFlagsField = source.FieldNumber;
+                    do
+                    {
+                        cachedRequiredFlags.Add(source.ReadString());
+                    }
+                    while (source.TryReadFieldHeader(cachedRequiredFlagsField));
+                    break;
+                case 27:
+                    List<string> cachedNotFlags = obj.cachedNotFlags;
+                    if (cachedNotFlags == null)
+                        cachedNotFlags = new List<string>();
+                    int cachedNotFlagsField = source.FieldNumber;
+                    do
+                    {
+                        cachedNotFlags.Add(source.ReadString());
+                    }
+                    while (source.TryReadFieldHeader(cachedNotFlagsField));
+                    break;
+                case 28:
+                    List<int> cachedAbGroups = obj.cachedAbGroups;
+                    if (cachedAbGroups == null)
+                        cachedAbGroups = new List<int>();
+                    int cachedAbGroupsField = source.FieldNumber;
+                    do
+                    {
+                        cachedAbGroups.Add(source.ReadInt32());
+                    }
+                    while (source.TryReadFieldHeader(cachedAbGroupsField));
+                    break;
+                default:
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // A message with no fields still returns a new, registered object, never null.
+        if (obj == null)
+        {
+            ProtoReader.NoteObject(obj = new com.torvinex.panda.proto.TriggerTemplate(), source);
+        }
+        return obj;
+    }
+
+    private static void Write(com.torvinex.panda.proto.TroopTO obj, ProtoWriter writer)
+    {
+        WriteExtensionData(obj, writer);
+    }
+
+    private static com.torvinex.panda.proto.TroopTO Read(com.torvinex.panda.proto.TroopTO obj, ProtoReader reader)
+    {
+        return ReadExtensionData(obj, reader);
+    }
 }

@@ -1,5 +1,83 @@
 public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 {
+    /// <summary>
+    /// Writes the fields Read knows, in ascending order: id whenever it is non-null, the other
+    /// strings unless null or "", the numbers unless 0.
+    /// </summary>
+    private static void Write(com.torvinex.panda.proto.ViralTemplate obj, ProtoBuf.ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(com.torvinex.panda.proto.ViralTemplate))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ViralTemplate), obj.GetType());
+        }
+        if (obj.id != null)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.id, writer);
+        }
+        if (obj.nameKey != null && obj.nameKey != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.nameKey, writer);
+        }
+        if (obj.spriteName != null && obj.spriteName != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.spriteName, writer);
+        }
+        if (obj.descKey != null && obj.descKey != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.descKey, writer);
+        }
+        if (obj.hideInShop != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.hideInShop, writer);
+        }
+        if (obj.actionData != null && obj.actionData != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.actionData, writer);
+        }
+        if (obj.rewardResource != null && obj.rewardResource != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.rewardResource, writer);
+        }
+        if (obj.rewardAmount != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.rewardAmount, writer);
+        }
+        if (obj.sortOrder != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.sortOrder, writer);
+        }
+        if (obj.action != null && obj.action != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.action, writer);
+        }
+        if (obj.repeatability != null && obj.repeatability != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.repeatability, writer);
+        }
+        if (obj.buttonKey != null && obj.buttonKey != "")
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.String, writer);
+            ProtoBuf.ProtoWriter.WriteString(obj.buttonKey, writer);
+        }
+        if (obj.abGroup != 0)
+        {
+            ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(obj.abGroup, writer);
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
+    }
+
     private static com.torvinex.panda.proto.ViralTemplate Read(com.torvinex.panda.proto.ViralTemplate obj, ProtoBuf.ProtoReader reader)
       {
         int fieldHeader;

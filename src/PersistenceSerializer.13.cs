@@ -436,7 +436,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Each building is read into a fresh object, never into an existing one, so
 					// each decoded element is a new instance.
-					BuildingTO obj = Read(null, reader);
+					BuildingTO obj = Read((BuildingTO)null, reader);
 					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					buildings.Add(obj);
 				}
@@ -507,7 +507,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 			    List<WorldTO> worlds = list;
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				// Each world is decoded into a new instance, passing null, and is then appended.
-				WorldTO obj = Read(null, reader);
+				WorldTO obj = Read((WorldTO)null, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
 				worlds.Add(obj);
 			}
@@ -645,5 +645,507 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 			return key;
 		}
 		return -1;
+	}
+
+	// One key per type with its own Write and Read; Serialize and Deserialize switch on it.
+	private static readonly Dictionary<Type, int> knownTypes = new Dictionary<Type, int>
+	{
+		{ typeof(ActiveWarWeaponTO), 0 },
+		{ typeof(BattleInputTO), 1 },
+		{ typeof(BattleUpdateAuditChange), 2 },
+		{ typeof(BonusBundleTemplate), 3 },
+		{ typeof(BoostBuildingAuditChange), 4 },
+		{ typeof(BuffTemplate), 5 },
+		{ typeof(BuildingBoostTemplate), 6 },
+		{ typeof(BuildingCap), 7 },
+		{ typeof(BuildingLevelCap), 8 },
+		{ typeof(BuildingListTO), 9 },
+		{ typeof(BuildingResourceTO), 10 },
+		{ typeof(BuildingRewardNotificationTO), 11 },
+		{ typeof(BuildingTO), 12 },
+		{ typeof(BuildingTrapRemainingTO), 13 },
+		{ typeof(ClanFlagSettingTO), 14 },
+		{ typeof(ClanMemberTrophyChangeTO), 15 },
+		{ typeof(ClanTournamentTemplate), 16 },
+		{ typeof(ClanTrophyChangeNotificationTO), 17 },
+		{ typeof(ClanTypeTO), 18 },
+		{ typeof(ClanWarDeclaredTO), 19 },
+		{ typeof(ClanWarFinishedTO), 20 },
+		{ typeof(ClanWarFlagChangeNotificationTO), 21 },
+		{ typeof(ClanWarRewardV2Template), 22 },
+		{ typeof(ClanWarRewards), 23 },
+		{ typeof(ClanWarRivalTO), 24 },
+		{ typeof(ClanWarStatusTO), 25 },
+		{ typeof(ClanWarTO), 26 },
+		{ typeof(ClanXpChangeTO), 27 },
+		{ typeof(Collectable), 28 },
+		{ typeof(CollectableGroup), 29 },
+		{ typeof(CollectableGroupReward), 30 },
+		{ typeof(CompleteNodeAuditChange), 31 },
+		{ typeof(ContentDiff), 32 },
+		{ typeof(ContestResultTO), 33 },
+		{ typeof(ContestRewardTemplate), 34 },
+		{ typeof(ContestStatusTO), 35 },
+		{ typeof(ContestTemplate), 36 },
+		{ typeof(GlobalSettings), 37 },
+		{ typeof(HeroDamageTO), 38 },
+		{ typeof(NodeProgressTO), 39 },
+		{ typeof(ResourceChestTO), 40 },
+		{ typeof(ResourceTO), 41 },
+		{ typeof(SpentCampTO), 42 },
+		{ typeof(SpentTroopTypeTO), 43 },
+		{ typeof(TerritoryNodeClanTO), 44 },
+		{ typeof(TerritoryNodeTO), 45 },
+		{ typeof(TerritoryNodeTemplate), 46 },
+		{ typeof(TerritoryNodeWeaponChangeNotificationTO), 47 },
+		{ typeof(TerritoryWarFinishedClanResultTO), 48 },
+		{ typeof(TerritoryWarFinishedNotificationTO), 49 },
+		{ typeof(TerritoryWarFinishedResultsTO), 50 },
+		{ typeof(TerritoryWarPointScale), 51 },
+		{ typeof(TerritoryWarRewards), 52 },
+		{ typeof(TerritoryWarStartNotificationTO), 53 },
+		{ typeof(TerritoryWarTO), 54 },
+		{ typeof(TerritoryWarTemplate), 55 },
+		{ typeof(TerritoryWarWhitelistedClanTemplate), 56 },
+		{ typeof(TimeSpanConfig), 57 },
+		{ typeof(TopUpTroopsAuditChange), 58 },
+		{ typeof(TrapRemainingListTO), 59 },
+		{ typeof(TriggerTemplate), 60 },
+		{ typeof(TroopTO), 61 },
+		{ typeof(ViralTemplate), 62 },
+		{ typeof(WarChestDonationResult), 63 },
+		{ typeof(WarChestTO), 64 },
+		{ typeof(WarRewardTO), 65 },
+		{ typeof(WarRewardsTO), 66 },
+		{ typeof(WarWeaponPlaceResult), 67 },
+		{ typeof(WarWeaponTemplate), 68 },
+		{ typeof(WarchestOptionTemplate), 69 },
+		{ typeof(WeaponBonusTO), 70 },
+		{ typeof(WorldTO), 71 },
+		{ typeof(WorldTOList), 72 },
+		{ typeof(XPLevel), 73 },
+		{ typeof(XpRewardNotificationTO), 74 },
+	};
+
+	protected override void Serialize(int key, object value, ProtoBuf.ProtoWriter dest)
+	{
+		switch (key)
+		{
+			case 0:
+				Write((ActiveWarWeaponTO)value, dest);
+				break;
+			case 1:
+				Write((BattleInputTO)value, dest);
+				break;
+			case 2:
+				Write((BattleUpdateAuditChange)value, dest);
+				break;
+			case 3:
+				Write((BonusBundleTemplate)value, dest);
+				break;
+			case 4:
+				Write((BoostBuildingAuditChange)value, dest);
+				break;
+			case 5:
+				Write((BuffTemplate)value, dest);
+				break;
+			case 6:
+				Write((BuildingBoostTemplate)value, dest);
+				break;
+			case 7:
+				Write((BuildingCap)value, dest);
+				break;
+			case 8:
+				Write((BuildingLevelCap)value, dest);
+				break;
+			case 9:
+				Write((BuildingListTO)value, dest);
+				break;
+			case 10:
+				Write((BuildingResourceTO)value, dest);
+				break;
+			case 11:
+				Write((BuildingRewardNotificationTO)value, dest);
+				break;
+			case 12:
+				Write((BuildingTO)value, dest);
+				break;
+			case 13:
+				Write((BuildingTrapRemainingTO)value, dest);
+				break;
+			case 14:
+				Write((ClanFlagSettingTO)value, dest);
+				break;
+			case 15:
+				Write((ClanMemberTrophyChangeTO)value, dest);
+				break;
+			case 16:
+				Write((ClanTournamentTemplate)value, dest);
+				break;
+			case 17:
+				Write((ClanTrophyChangeNotificationTO)value, dest);
+				break;
+			case 18:
+				Write((ClanTypeTO)value, dest);
+				break;
+			case 19:
+				Write((ClanWarDeclaredTO)value, dest);
+				break;
+			case 20:
+				Write((ClanWarFinishedTO)value, dest);
+				break;
+			case 21:
+				Write((ClanWarFlagChangeNotificationTO)value, dest);
+				break;
+			case 22:
+				Write((ClanWarRewardV2Template)value, dest);
+				break;
+			case 23:
+				Write((ClanWarRewards)value, dest);
+				break;
+			case 24:
+				Write((ClanWarRivalTO)value, dest);
+				break;
+			case 25:
+				Write((ClanWarStatusTO)value, dest);
+				break;
+			case 26:
+				Write((ClanWarTO)value, dest);
+				break;
+			case 27:
+				Write((ClanXpChangeTO)value, dest);
+				break;
+			case 28:
+				Write((Collectable)value, dest);
+				break;
+			case 29:
+				Write((CollectableGroup)value, dest);
+				break;
+			case 30:
+				Write((CollectableGroupReward)value, dest);
+				break;
+			case 31:
+				Write((CompleteNodeAuditChange)value, dest);
+				break;
+			case 32:
+				Write((ContentDiff)value, dest);
+				break;
+			case 33:
+				Write((ContestResultTO)value, dest);
+				break;
+			case 34:
+				Write((ContestRewardTemplate)value, dest);
+				break;
+			case 35:
+				Write((ContestStatusTO)value, dest);
+				break;
+			case 36:
+				Write((ContestTemplate)value, dest);
+				break;
+			case 37:
+				Write((GlobalSettings)value, dest);
+				break;
+			case 38:
+				Write((HeroDamageTO)value, dest);
+				break;
+			case 39:
+				Write((NodeProgressTO)value, dest);
+				break;
+			case 40:
+				Write((ResourceChestTO)value, dest);
+				break;
+			case 41:
+				Write((ResourceTO)value, dest);
+				break;
+			case 42:
+				Write((SpentCampTO)value, dest);
+				break;
+			case 43:
+				Write((SpentTroopTypeTO)value, dest);
+				break;
+			case 44:
+				Write((TerritoryNodeClanTO)value, dest);
+				break;
+			case 45:
+				Write((TerritoryNodeTO)value, dest);
+				break;
+			case 46:
+				Write((TerritoryNodeTemplate)value, dest);
+				break;
+			case 47:
+				Write((TerritoryNodeWeaponChangeNotificationTO)value, dest);
+				break;
+			case 48:
+				Write((TerritoryWarFinishedClanResultTO)value, dest);
+				break;
+			case 49:
+				Write((TerritoryWarFinishedNotificationTO)value, dest);
+				break;
+			case 50:
+				Write((TerritoryWarFinishedResultsTO)value, dest);
+				break;
+			case 51:
+				Write((TerritoryWarPointScale)value, dest);
+				break;
+			case 52:
+				Write((TerritoryWarRewards)value, dest);
+				break;
+			case 53:
+				Write((TerritoryWarStartNotificationTO)value, dest);
+				break;
+			case 54:
+				Write((TerritoryWarTO)value, dest);
+				break;
+			case 55:
+				Write((TerritoryWarTemplate)value, dest);
+				break;
+			case 56:
+				Write((TerritoryWarWhitelistedClanTemplate)value, dest);
+				break;
+			case 57:
+				Write((TimeSpanConfig)value, dest);
+				break;
+			case 58:
+				Write((TopUpTroopsAuditChange)value, dest);
+				break;
+			case 59:
+				Write((TrapRemainingListTO)value, dest);
+				break;
+			case 60:
+				Write((TriggerTemplate)value, dest);
+				break;
+			case 61:
+				Write((TroopTO)value, dest);
+				break;
+			case 62:
+				Write((ViralTemplate)value, dest);
+				break;
+			case 63:
+				Write((WarChestDonationResult)value, dest);
+				break;
+			case 64:
+				Write((WarChestTO)value, dest);
+				break;
+			case 65:
+				Write((WarRewardTO)value, dest);
+				break;
+			case 66:
+				Write((WarRewardsTO)value, dest);
+				break;
+			case 67:
+				Write((WarWeaponPlaceResult)value, dest);
+				break;
+			case 68:
+				Write((WarWeaponTemplate)value, dest);
+				break;
+			case 69:
+				Write((WarchestOptionTemplate)value, dest);
+				break;
+			case 70:
+				Write((WeaponBonusTO)value, dest);
+				break;
+			case 71:
+				Write((WorldTO)value, dest);
+				break;
+			case 72:
+				Write((WorldTOList)value, dest);
+				break;
+			case 73:
+				Write((XPLevel)value, dest);
+				break;
+			case 74:
+				Write((XpRewardNotificationTO)value, dest);
+				break;
+		}
+	}
+
+	protected override object Deserialize(int key, object value, ProtoBuf.ProtoReader source)
+	{
+		switch (key)
+		{
+			case 0:
+				return Read((ActiveWarWeaponTO)value, source);
+			case 1:
+				return Read((BattleInputTO)value, source);
+			case 2:
+				return Read((BattleUpdateAuditChange)value, source);
+			case 3:
+				return Read((BonusBundleTemplate)value, source);
+			case 4:
+				return Read((BoostBuildingAuditChange)value, source);
+			case 5:
+				return Read((BuffTemplate)value, source);
+			case 6:
+				return Read((BuildingBoostTemplate)value, source);
+			case 7:
+				return Read((BuildingCap)value, source);
+			case 8:
+				return Read((BuildingLevelCap)value, source);
+			case 9:
+				return Read((BuildingListTO)value, source);
+			case 10:
+				return Read((BuildingResourceTO)value, source);
+			case 11:
+				return Read((BuildingRewardNotificationTO)value, source);
+			case 12:
+				return Read((BuildingTO)value, source);
+			case 13:
+				return Read((BuildingTrapRemainingTO)value, source);
+			case 14:
+				return Read((ClanFlagSettingTO)value, source);
+			case 15:
+				return Read((ClanMemberTrophyChangeTO)value, source);
+			case 16:
+				return Read((ClanTournamentTemplate)value, source);
+			case 17:
+				return Read((ClanTrophyChangeNotificationTO)value, source);
+			case 18:
+				return Read(value == null ? default(ClanTypeTO) : (ClanTypeTO)value, source);
+			case 19:
+				return Read((ClanWarDeclaredTO)value, source);
+			case 20:
+				return Read((ClanWarFinishedTO)value, source);
+			case 21:
+				return Read((ClanWarFlagChangeNotificationTO)value, source);
+			case 22:
+				return Read((ClanWarRewardV2Template)value, source);
+			case 23:
+				return Read((ClanWarRewards)value, source);
+			case 24:
+				return Read((ClanWarRivalTO)value, source);
+			case 25:
+				return Read(value == null ? default(ClanWarStatusTO) : (ClanWarStatusTO)value, source);
+			case 26:
+				return Read((ClanWarTO)value, source);
+			case 27:
+				return Read((ClanXpChangeTO)value, source);
+			case 28:
+				return Read((Collectable)value, source);
+			case 29:
+				return Read((CollectableGroup)value, source);
+			case 30:
+				return Read((CollectableGroupReward)value, source);
+			case 31:
+				return Read((CompleteNodeAuditChange)value, source);
+			case 32:
+				return Read((ContentDiff)value, source);
+			case 33:
+				return Read((ContestResultTO)value, source);
+			case 34:
+				return Read((ContestRewardTemplate)value, source);
+			case 35:
+				return Read(value == null ? default(ContestStatusTO) : (ContestStatusTO)value, source);
+			case 36:
+				return Read((ContestTemplate)value, source);
+			case 37:
+				return Read((GlobalSettings)value, source);
+			case 38:
+				return Read((HeroDamageTO)value, source);
+			case 39:
+				return Read((NodeProgressTO)value, source);
+			case 40:
+				return Read((ResourceChestTO)value, source);
+			case 41:
+				return Read((ResourceTO)value, source);
+			case 42:
+				return Read((SpentCampTO)value, source);
+			case 43:
+				return Read((SpentTroopTypeTO)value, source);
+			case 44:
+				return Read((TerritoryNodeClanTO)value, source);
+			case 45:
+				return Read((TerritoryNodeTO)value, source);
+			case 46:
+				return Read((TerritoryNodeTemplate)value, source);
+			case 47:
+				return Read((TerritoryNodeWeaponChangeNotificationTO)value, source);
+			case 48:
+				return Read((TerritoryWarFinishedClanResultTO)value, source);
+			case 49:
+				return Read((TerritoryWarFinishedNotificationTO)value, source);
+			case 50:
+				return Read((TerritoryWarFinishedResultsTO)value, source);
+			case 51:
+				return Read((TerritoryWarPointScale)value, source);
+			case 52:
+				return Read((TerritoryWarRewards)value, source);
+			case 53:
+				return Read((TerritoryWarStartNotificationTO)value, source);
+			case 54:
+				return Read((TerritoryWarTO)value, source);
+			case 55:
+				return Read((TerritoryWarTemplate)value, source);
+			case 56:
+				return Read((TerritoryWarWhitelistedClanTemplate)value, source);
+			case 57:
+				return Read((TimeSpanConfig)value, source);
+			case 58:
+				return Read((TopUpTroopsAuditChange)value, source);
+			case 59:
+				return Read((TrapRemainingListTO)value, source);
+			case 60:
+				return Read((TriggerTemplate)value, source);
+			case 61:
+				return Read((TroopTO)value, source);
+			case 62:
+				return Read((ViralTemplate)value, source);
+			case 63:
+				return Read(value == null ? default(WarChestDonationResult) : (WarChestDonationResult)value, source);
+			case 64:
+				return Read((WarChestTO)value, source);
+			case 65:
+				return Read((WarRewardTO)value, source);
+			case 66:
+				return Read((WarRewardsTO)value, source);
+			case 67:
+				return Read(value == null ? default(WarWeaponPlaceResult) : (WarWeaponPlaceResult)value, source);
+			case 68:
+				return Read((WarWeaponTemplate)value, source);
+			case 69:
+				return Read((WarchestOptionTemplate)value, source);
+			case 70:
+				return Read((WeaponBonusTO)value, source);
+			case 71:
+				return Read((WorldTO)value, source);
+			case 72:
+				return Read((WorldTOList)value, source);
+			case 73:
+				return Read((XPLevel)value, source);
+			case 74:
+				return Read((XpRewardNotificationTO)value, source);
+		}
+		return null;
+	}
+
+	// The sub-messages whose members no code names: Write sends only their kept extension data,
+	// and Read keeps every field it meets as extension data.
+	private static void WriteExtensionData<T>(T instance, ProtoBuf.ProtoWriter writer) where T : class, ProtoBuf.IExtensible
+	{
+		if (instance.GetType() != typeof(T))
+		{
+			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(T), instance.GetType());
+		}
+		ProtoBuf.ProtoWriter.AppendExtensionData(instance, writer);
+	}
+
+	private static T ReadExtensionData<T>(T instance, ProtoBuf.ProtoReader reader) where T : class, ProtoBuf.IExtensible, new()
+	{
+		while (reader.ReadFieldHeader() > 0)
+		{
+			if ((object)instance == null)
+			{
+				T created = new T();
+				ProtoBuf.ProtoReader.NoteObject(created, reader);
+				instance = created;
+			}
+			reader.AppendExtensionData(instance);
+		}
+		if ((object)instance == null)
+		{
+			T created = new T();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			instance = created;
+		}
+		return instance;
 	}
 }

@@ -639,4 +639,24 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         }
         return value;
     }
+
+    private static void Write(com.torvinex.panda.proto.BuildingTO value, ProtoBuf.ProtoWriter writer)
+    {
+        WriteExtensionData(value, writer);
+    }
+
+    private static com.torvinex.panda.proto.BuildingTO Read(com.torvinex.panda.proto.BuildingTO value, ProtoBuf.ProtoReader reader)
+    {
+        return ReadExtensionData(value, reader);
+    }
+
+    private static void Write(com.torvinex.panda.proto.BuildingTrapRemainingTO value, ProtoBuf.ProtoWriter writer)
+    {
+        WriteExtensionData(value, writer);
+    }
+
+    private static com.torvinex.panda.proto.BuildingTrapRemainingTO Read(com.torvinex.panda.proto.BuildingTrapRemainingTO value, ProtoBuf.ProtoReader reader)
+    {
+        return ReadExtensionData(value, reader);
+    }
 }

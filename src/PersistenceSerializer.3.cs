@@ -4,6 +4,87 @@ using ProtoBuf.Meta;
 
 public sealed partial class PersistenceSerializer : TypeModel
 {
+	private static void Write(com.torvinex.panda.proto.ClanFlagSettingTO obj, ProtoWriter writer)
+	{
+		WriteExtensionData(obj, writer);
+	}
+
+	private static com.torvinex.panda.proto.ClanFlagSettingTO Read(com.torvinex.panda.proto.ClanFlagSettingTO obj, ProtoReader reader)
+	{
+		return ReadExtensionData(obj, reader);
+	}
+
+	private static void Write(com.torvinex.panda.proto.ClanMemberTrophyChangeTO obj, ProtoWriter writer)
+	{
+		WriteExtensionData(obj, writer);
+	}
+
+	private static com.torvinex.panda.proto.ClanMemberTrophyChangeTO Read(com.torvinex.panda.proto.ClanMemberTrophyChangeTO obj, ProtoReader reader)
+	{
+		return ReadExtensionData(obj, reader);
+	}
+
+	/// <summary>
+	/// Writes the fields Read knows, in ascending order: id whenever it is non-null, the other
+	/// strings unless null or "", the times unless 0.
+	/// </summary>
+	private static void Write(com.torvinex.panda.proto.ClanTournamentTemplate obj, ProtoWriter writer)
+	{
+		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanTournamentTemplate))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanTournamentTemplate), ((object)obj).GetType());
+		}
+		string id = obj.id;
+		if (id != null)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(id, writer);
+		}
+		long startTime = obj.startTime;
+		if (startTime != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(startTime, writer);
+		}
+		long endTime = obj.endTime;
+		if (endTime != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt64(endTime, writer);
+		}
+		string trackedAveId = obj.trackedAveId;
+		if (trackedAveId != null && trackedAveId != "")
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(trackedAveId, writer);
+		}
+		string nameKey = obj.nameKey;
+		if (nameKey != null && nameKey != "")
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+			ProtoWriter.WriteString(nameKey, writer);
+		}
+		string descKey = obj.descKey;
+		if (descKey != null && descKey != "")
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			ProtoWriter.WriteString(descKey, writer);
+		}
+		string sideImage = obj.sideImage;
+		if (sideImage != null && sideImage != "")
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+			ProtoWriter.WriteString(sideImage, writer);
+		}
+		string tournamentType = obj.tournamentType;
+		if (tournamentType != null && tournamentType != "")
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
+			ProtoWriter.WriteString(tournamentType, writer);
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
 	/// <summary>
 	/// Fills an existing template or, when obj is null, builds one on the first field, so an empty
 	/// message still returns a fresh instance and never null.

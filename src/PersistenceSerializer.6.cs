@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 
 using ProtoBuf;
 using ProtoBuf.Meta;
@@ -297,5 +298,383 @@ public sealed partial class PersistenceSerializer : TypeModel
         // Any unknown fields captured when the object was read are appended after all known
         // fields, so they survive a read and rewrite.
         ProtoWriter.AppendExtensionData(obj, dest);
+    }
+
+    private static global::com.torvinex.panda.proto.ContestTemplate Read(global::com.torvinex.panda.proto.ContestTemplate obj, ProtoReader source)
+    {
+        int field;
+        while ((field = source.ReadFieldHeader()) > 0)
+        {
+            // Every branch needs the instance, so it is made, and noted, before the switch.
+            if (obj == null)
+            {
+                ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.ContestTemplate(), source);
+            }
+            switch (field)
+            {
+                case 1:
+                    string id = source.ReadString();
+                    if (id != null)
+                    {
+                        obj.id = id;
+                    }
+                    break;
+                case 2:
+                    obj.registrationStart = source.ReadInt64();
+                    break;
+                case 3:
+                    obj.registrationEnd = source.ReadInt64();
+                    break;
+                case 4:
+                    obj.durationMinutes = source.ReadInt32();
+                    break;
+                case 5:
+                    obj.preContestMinutes = source.ReadInt32();
+                    break;
+                case 6:
+                    obj.postContestMinutes = source.ReadInt32();
+                    break;
+                case 7:
+                    string contestType = source.ReadString();
+                    if (contestType != null)
+                    {
+                        obj.contestType = contestType;
+                    }
+                    break;
+                case 8:
+                    List<global::com.torvinex.panda.proto.ContestRewardTemplate> rewards = obj.rewards;
+                    if (rewards == null)
+                        rewards = new List<global::com.torvinex.panda.proto.ContestRewardTemplate>();
+                    int rewardsField = source.FieldNumber;
+                    do
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        rewards.Add(Read((global::com.torvinex.panda.proto.ContestRewardTemplate)null, source));
+                        ProtoReader.EndSubItem(token, source);
+                    }
+                    while (source.TryReadFieldHeader(rewardsField));
+                    break;
+                case 9:
+                    string contestIconTxt = source.ReadString();
+                    if (contestIconTxt != null)
+                    {
+                        obj.contestIconTxt = contestIconTxt;
+                    }
+                    break;
+                case 10:
+                    string contestIconPoints = source.ReadString();
+                    if (contestIconPoints != null)
+                    {
+                        obj.contestIconPoints = contestIconPoints;
+                    }
+                    break;
+                case 11:
+                    string contestIconTab = source.ReadString();
+                    if (contestIconTab != null)
+                    {
+                        obj.contestIconTab = contestIconTab;
+                    }
+                    break;
+                case 12:
+                    string comingSoonHeader = source.ReadString();
+                    if (comingSoonHeader != null)
+                    {
+                        obj.comingSoonHeader = comingSoonHeader;
+                    }
+                    break;
+                case 13:
+                    string comingSoonBody = source.ReadString();
+                    if (comingSoonBody != null)
+                    {
+                        obj.comingSoonBody = comingSoonBody;
+                    }
+                    break;
+                case 14:
+                    string ComingSoonGraphic = source.ReadString();
+                    if (ComingSoonGraphic != null)
+                    {
+                        obj.ComingSoonGraphic = ComingSoonGraphic;
+                    }
+                    break;
+                case 15:
+                    string infoHeader = source.ReadString();
+                    if (infoHeader != null)
+                    {
+                        obj.infoHeader = infoHeader;
+                    }
+                    break;
+                case 16:
+                    string infoBody = source.ReadString();
+                    if (infoBody != null)
+                    {
+                        obj.infoBody = infoBody;
+                    }
+                    break;
+                case 17:
+                    string infoGraphic = source.ReadString();
+                    if (infoGraphic != null)
+                    {
+                        obj.infoGraphic = infoGraphic;
+                    }
+                    break;
+                case 18:
+                    string declareHeader = source.ReadString();
+                    if (declareHeader != null)
+                    {
+                        obj.declareHeader = declareHeader;
+                    }
+                    break;
+                case 19:
+                    string declareBody = source.ReadString();
+                    if (declareBody != null)
+                    {
+                        obj.declareBody = declareBody;
+                    }
+                    break;
+                case 20:
+                    string declareGraphic = source.ReadString();
+                    if (declareGraphic != null)
+                    {
+                        obj.declareGraphic = declareGraphic;
+                    }
+                    break;
+                case 21:
+                    string mapNodePosition = source.ReadString();
+                    if (mapNodePosition != null)
+                    {
+                        obj.mapNodePosition = mapNodePosition;
+                    }
+                    break;
+                case 22:
+                    string mapNodeIcon = source.ReadString();
+                    if (mapNodeIcon != null)
+                    {
+                        obj.mapNodeIcon = mapNodeIcon;
+                    }
+                    break;
+                case 24:
+                    string mapNodeDisplayCondition = source.ReadString();
+                    if (mapNodeDisplayCondition != null)
+                    {
+                        obj.mapNodeDisplayCondition = mapNodeDisplayCondition;
+                    }
+                    break;
+                case 25:
+                    string name = source.ReadString();
+                    if (name != null)
+                    {
+                        obj.name = name;
+                    }
+                    break;
+                case 26:
+                    string leaderboardText = source.ReadString();
+                    if (leaderboardText != null)
+                    {
+                        obj.leaderboardText = leaderboardText;
+                    }
+                    break;
+                case 27:
+                    string leaderboardGraphic = source.ReadString();
+                    if (leaderboardGraphic != null)
+                    {
+                        obj.leaderboardGraphic = leaderboardGraphic;
+                    }
+                    break;
+                case 28:
+                    string pushPrefixContestStarted = source.ReadString();
+                    if (pushPrefixContestStarted != null)
+                    {
+                        obj.pushPrefixContestStarted = pushPrefixContestStarted;
+                    }
+                    break;
+                case 29:
+                    string overHeader = source.ReadString();
+                    if (overHeader != null)
+                    {
+                        obj.overHeader = overHeader;
+                    }
+                    break;
+                case 30:
+                    string overBody = source.ReadString();
+                    if (overBody != null)
+                    {
+                        obj.overBody = overBody;
+                    }
+                    break;
+                case 31:
+                    string postPopupGraphic = source.ReadString();
+                    if (postPopupGraphic != null)
+                    {
+                        obj.postPopupGraphic = postPopupGraphic;
+                    }
+                    break;
+                case 32:
+                    string sideBarTabIcon = source.ReadString();
+                    if (sideBarTabIcon != null)
+                    {
+                        obj.sideBarTabIcon = sideBarTabIcon;
+                    }
+                    break;
+                case 33:
+                    string victoryHeader = source.ReadString();
+                    if (victoryHeader != null)
+                    {
+                        obj.victoryHeader = victoryHeader;
+                    }
+                    break;
+                case 34:
+                    string victoryBody = source.ReadString();
+                    if (victoryBody != null)
+                    {
+                        obj.victoryBody = victoryBody;
+                    }
+                    break;
+                case 35:
+                    string victorySubHeader = source.ReadString();
+                    if (victorySubHeader != null)
+                    {
+                        obj.victorySubHeader = victorySubHeader;
+                    }
+                    break;
+                case 36:
+                    string postSideGraphic = source.ReadString();
+                    if (postSideGraphic != null)
+                    {
+                        obj.postSideGraphic = postSideGraphic;
+                    }
+                    break;
+                case 37:
+                    string inContestGraphic = source.ReadString();
+                    if (inContestGraphic != null)
+                    {
+                        obj.inContestGraphic = inContestGraphic;
+                    }
+                    break;
+                case 38:
+                    string enrolledGraphic = source.ReadString();
+                    if (enrolledGraphic != null)
+                    {
+                        obj.enrolledGraphic = enrolledGraphic;
+                    }
+                    break;
+                case 39:
+                    string contestRewardRequired = source.ReadString();
+                    if (contestRewardRequired != null)
+                    {
+                        obj.contestRewardRequired = contestRewardRequired;
+                    }
+                    break;
+                case 40:
+                    string newsFeedRef = source.ReadString();
+                    if (newsFeedRef != null)
+                    {
+                        obj.newsFeedRef = newsFeedRef;
+                    }
+                    break;
+                case 41:
+                    string loseTextKey = source.ReadString();
+                    if (loseTextKey != null)
+                    {
+                        obj.loseTextKey = loseTextKey;
+                    }
+                    break;
+                case 42:
+                    string welcomeTitle = source.ReadString();
+                    if (welcomeTitle != null)
+                    {
+                        obj.welcomeTitle = welcomeTitle;
+                    }
+                    break;
+                case 43:
+                    string welcomeSubtitle = source.ReadString();
+                    if (welcomeSubtitle != null)
+                    {
+                        obj.welcomeSubtitle = welcomeSubtitle;
+                    }
+                    break;
+                case 44:
+                    string rewardsToShow = source.ReadString();
+                    if (rewardsToShow != null)
+                    {
+                        obj.rewardsToShow = rewardsToShow;
+                    }
+                    break;
+                case 45:
+                    string leaderboardSuffix = source.ReadString();
+                    if (leaderboardSuffix != null)
+                    {
+                        obj.leaderboardSuffix = leaderboardSuffix;
+                    }
+                    break;
+                case 46:
+                    string showGlobalLeaderboard = source.ReadString();
+                    if (showGlobalLeaderboard != null)
+                    {
+                        obj.showGlobalLeaderboard = showGlobalLeaderboard;
+                    }
+                    break;
+                case 47:
+                    string shortName = source.ReadString();
+                    if (shortName != null)
+                    {
+                        obj.shortName = shortName;
+                    }
+                    break;
+                case 48:
+                    string explainKey = source.ReadString();
+                    if (explainKey != null)
+                    {
+                        obj.explainKey = explainKey;
+                    }
+                    break;
+                case 49:
+                    string roomLeaderboardGraphic = source.ReadString();
+                    if (roomLeaderboardGraphic != null)
+                    {
+                        obj.roomLeaderboardGraphic = roomLeaderboardGraphic;
+                    }
+                    break;
+                case 50:
+                    string preContestHudCountdownText = source.ReadString();
+                    if (preContestHudCountdownText != null)
+                    {
+                        obj.preContestHudCountdownText = preContestHudCountdownText;
+                    }
+                    break;
+                case 51:
+                    string protectionControlName = source.ReadString();
+                    if (protectionControlName != null)
+                    {
+                        obj.protectionControlName = protectionControlName;
+                    }
+                    break;
+                case 52:
+                    obj.rewardDurationMinutes = source.ReadInt32();
+                    break;
+                case 53:
+                    string enrollContestHudCountdownText = source.ReadString();
+                    if (enrollContestHudCountdownText != null)
+                    {
+                        obj.enrollContestHudCountdownText = enrollContestHudCountdownText;
+                    }
+                    break;
+                case 54:
+                    string territoryId = source.ReadString();
+                    if (territoryId != null)
+                    {
+                        obj.territoryId = territoryId;
+                    }
+                    break;
+                default:
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // A message with no fields still returns a new, registered object, never null.
+        if (obj == null)
+        {
+            ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.ContestTemplate(), source);
+        }
+        return obj;
     }
 }

@@ -2,7 +2,7 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-public sealed class PersistenceSerializer : TypeModel
+public sealed partial class PersistenceSerializer : TypeModel
 {
 	private static void Write(global::com.torvinex.panda.proto.GlobalSettings obj, ProtoWriter dest)
 	{

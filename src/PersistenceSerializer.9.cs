@@ -5,6 +5,100 @@ using ProtoBuf.Meta;
 
 public sealed partial class PersistenceSerializer : TypeModel
 {
+    private static void Write(global::com.torvinex.panda.proto.HeroDamageTO obj, ProtoWriter writer)
+    {
+        WriteExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.panda.proto.HeroDamageTO Read(global::com.torvinex.panda.proto.HeroDamageTO obj, ProtoReader reader)
+    {
+        return ReadExtensionData(obj, reader);
+    }
+
+    private static void Write(global::com.torvinex.panda.proto.NodeProgressTO obj, ProtoWriter writer)
+    {
+        WriteExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.panda.proto.NodeProgressTO Read(global::com.torvinex.panda.proto.NodeProgressTO obj, ProtoReader reader)
+    {
+        return ReadExtensionData(obj, reader);
+    }
+
+    private static void Write(global::com.torvinex.panda.proto.ResourceChestTO obj, ProtoWriter writer)
+    {
+        WriteExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.panda.proto.ResourceChestTO Read(global::com.torvinex.panda.proto.ResourceChestTO obj, ProtoReader reader)
+    {
+        return ReadExtensionData(obj, reader);
+    }
+
+    private static void Write(global::com.torvinex.panda.proto.ResourceTO obj, ProtoWriter writer)
+    {
+        WriteExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.panda.proto.ResourceTO Read(global::com.torvinex.panda.proto.ResourceTO obj, ProtoReader reader)
+    {
+        return ReadExtensionData(obj, reader);
+    }
+
+    private static void Write(global::com.torvinex.panda.proto.SpentCampTO obj, ProtoWriter writer)
+    {
+        WriteExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.panda.proto.SpentCampTO Read(global::com.torvinex.panda.proto.SpentCampTO obj, ProtoReader reader)
+    {
+        return ReadExtensionData(obj, reader);
+    }
+
+    private static void Write(global::com.torvinex.panda.proto.SpentTroopTypeTO obj, ProtoWriter writer)
+    {
+        WriteExtensionData(obj, writer);
+    }
+
+    private static global::com.torvinex.panda.proto.SpentTroopTypeTO Read(global::com.torvinex.panda.proto.SpentTroopTypeTO obj, ProtoReader reader)
+    {
+        return ReadExtensionData(obj, reader);
+    }
+
+    /// <summary>
+    /// Writes a TerritoryNodeClanTO as its Read takes it: clanId whenever it is non-null, points
+    /// unless 0, and one field-3 header per clide.
+    /// </summary>
+    static void Write(global::com.torvinex.panda.proto.TerritoryNodeClanTO obj, ProtoWriter writer)
+    {
+        if (obj.GetType() != typeof(global::com.torvinex.panda.proto.TerritoryNodeClanTO))
+        {
+            TypeModel.ThrowUnexpectedSubtype(typeof(global::com.torvinex.panda.proto.TerritoryNodeClanTO), obj.GetType());
+        }
+        string clanId = obj.clanId;
+        if (clanId != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(clanId, writer);
+        }
+        int points = obj.points;
+        if (points != 0)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(points, writer);
+        }
+        List<string> clides = obj.clides;
+        if (clides != null)
+        {
+            foreach (string clide in clides)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                ProtoWriter.WriteString(clide, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+    }
+
     /// <summary>
     /// Reads one TerritoryNodeClanTO message until ReadFieldHeader returns 0 at the end of the
     /// enclosing sub-item or stream. The instance is created on the first field, so NoteObject

@@ -6,6 +6,26 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 public sealed partial class PersistenceSerializer : TypeModel
 {
+	private static void Write(ActiveWarWeaponTO obj, ProtoWriter writer)
+	{
+		WriteExtensionData(obj, writer);
+	}
+
+	private static ActiveWarWeaponTO Read(ActiveWarWeaponTO obj, ProtoReader reader)
+	{
+		return ReadExtensionData(obj, reader);
+	}
+
+	private static void Write(BattleInputTO obj, ProtoWriter writer)
+	{
+		WriteExtensionData(obj, writer);
+	}
+
+	private static BattleInputTO Read(BattleInputTO obj, ProtoReader reader)
+	{
+		return ReadExtensionData(obj, reader);
+	}
+
 	private static void Write(BattleUpdateAuditChange a, ProtoWriter b)
 	{
 		// Only the exact type is accepted; a subclass would lose its extra fields on the wire, so

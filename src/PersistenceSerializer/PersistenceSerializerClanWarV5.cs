@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using scg = global::System.Collections.Generic;
-namespace PersistenceSerializer
-{
     public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -189,7 +187,7 @@ namespace PersistenceSerializer
                 // A nested message is length-prefixed. StartSubItem and EndSubItem must pair on
                 // the same token, or the enclosing message length is wrong.
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.clanFlagSetting, writer);
-                global::PersistenceSerializer.PersistenceSerializer.Write(instance.clanFlagSetting, writer);
+                global::PersistenceSerializer.Write(instance.clanFlagSetting, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             {
@@ -216,7 +214,7 @@ namespace PersistenceSerializer
                     // in list order.
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                    global::PersistenceSerializer.PersistenceSerializer.Write(item, writer);
+                    global::PersistenceSerializer.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -225,7 +223,7 @@ namespace PersistenceSerializer
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(instance.chestInWar, writer);
-                global::PersistenceSerializer.PersistenceSerializer.Write(instance.chestInWar, writer);
+                global::PersistenceSerializer.Write(instance.chestInWar, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             // Unlike clanId, an empty lastPointsUpdateTime is skipped as well as a null one.
@@ -314,7 +312,7 @@ namespace PersistenceSerializer
                             // start from null.
                             var element = instance.clanFlagSetting;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var value = global::PersistenceSerializer.PersistenceSerializer.Read(element, reader);
+                            var value = global::PersistenceSerializer.Read(element, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             {
                                 if (value != null)
@@ -375,7 +373,7 @@ namespace PersistenceSerializer
                                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each weapon is read from null, so it is always a new object and
                                 // never merged into an existing element.
-                                var value = global::PersistenceSerializer.PersistenceSerializer.Read((global::com.torvinex.panda.proto.ActiveWarWeaponTO)null, reader);
+                                var value = global::PersistenceSerializer.Read((global::com.torvinex.panda.proto.ActiveWarWeaponTO)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 // The element is added even if its sub-message was empty. An empty
                                 // sub-message still yields a non-null object.
@@ -393,7 +391,7 @@ namespace PersistenceSerializer
                             var obj = instance;
                             var element = instance.chestInWar;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                            var value = global::PersistenceSerializer.PersistenceSerializer.Read(element, reader);
+                            var value = global::PersistenceSerializer.Read(element, reader);
                             global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                             {
                                 if (value != null)
@@ -513,7 +511,7 @@ namespace PersistenceSerializer
                 {
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                     var token = global::ProtoBuf.ProtoWriter.StartSubItem(item, writer);
-                    global::PersistenceSerializer.PersistenceSerializer.Write(item, writer);
+                    global::PersistenceSerializer.Write(item, writer);
                     global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
                 }
             }
@@ -630,7 +628,7 @@ namespace PersistenceSerializer
                                 var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                                 // Each rival is decoded into a new object with the ClanWarRivalTO
                                 // reader above.
-                                var value = global::PersistenceSerializer.PersistenceSerializer.Read((global::com.torvinex.panda.proto.ClanWarRivalTO)null, reader);
+                                var value = global::PersistenceSerializer.Read((global::com.torvinex.panda.proto.ClanWarRivalTO)null, reader);
                                 global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                                 list.Add(value);
                             } while (reader.TryReadFieldHeader(fieldNumber));
@@ -996,4 +994,3 @@ namespace PersistenceSerializer
             return instance;
         }
     }
-}

@@ -1,0 +1,9 @@
+namespace com.torvinex.panda.proto
+{
+	public enum ContestStatusTO
+	{
+		Waiting,
+		Active,
+		Closed
+	}
+}

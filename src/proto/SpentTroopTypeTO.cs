@@ -1,0 +1,12 @@
+namespace com.torvinex.panda.proto
+{
+	public class SpentTroopTypeTO : ProtoBuf.IExtensible
+	{
+		private ProtoBuf.IExtension extensionObject;
+
+		ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

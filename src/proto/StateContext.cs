@@ -1,0 +1,38 @@
+namespace com.torvinex.panda.proto
+{
+	public enum StateContext
+	{
+		StaticDefs,
+		GameInit,
+		Event,
+		BattleNode,
+		BattleClientResume,
+		BattleClientStart,
+		BattleClientEnd,
+		CollectCoins,
+		AttackShield,
+		ShieldForfiet,
+		BattleNodeEnd,
+		ScoutReport,
+		Attack,
+		BattleResult,
+		LossTimeout,
+		BattleReplay,
+		BattleReplayEnd,
+		BattlePlayback,
+		BattlePlaybackEnd,
+		Chat,
+		MyInternalChat,
+		AllianceInternalChat,
+		Generic,
+		LeagueInternalChat,
+		Hint,
+		EventInternalChat,
+		GooglePermissions,
+		ShortLinks,
+		GoogleSaveState,
+		GameUpdate,
+		FacebookLogin,
+		AllianceInvite
+	}
+}

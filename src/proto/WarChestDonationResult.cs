@@ -1,0 +1,8 @@
+namespace com.torvinex.panda.proto
+{
+	public enum WarChestDonationResult
+	{
+		OK,
+		NOK
+	}
+}
