@@ -62,8 +62,12 @@ static class Messages
         return message;
     }
 
+    // Every value differs from the others, so a member read into another one shows.
+    static int counter;
+
     static object Value(Type type, object initial, int seed)
     {
+        seed += 10 * ++counter;
         if (type == typeof(int)) return (int)(initial ?? 0) + 7 + seed;
         if (type == typeof(long)) return (long)(initial ?? 0L) + 5000000000L + seed;
         if (type == typeof(float)) return (float)(initial ?? 0f) + 1.5f + seed;
