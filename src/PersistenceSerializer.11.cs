@@ -620,117 +620,26 @@ public sealed partial class PersistenceSerializer : TypeModel
                     List<com.torvinex.panda.proto.StateContext> cachedContexts = obj.cachedContexts;
                     if (cachedContexts == null)
                         cachedContexts = new List<com.torvinex.panda.proto.StateContext>();
-                    int cachedContextsField = source.FieldNumber;
-                    do
+                    // Fields 25 and 28 may arrive packed (wire type String: one length prefix, then
+                    // bare varints) or unpacked, as Write sends them. The reader accepts both forms.
+                    if (source.WireType != WireType.String)
                     {
-                        // The wire numbers map back to the members exactly as Write maps them out.
-                        int number = source.ReadInt32();
-                        com.torvinex.panda.proto.StateContext context = default(com.torvinex.panda.proto.StateContext);
-                        switch (number)
+                        int cachedContextsField = source.FieldNumber;
+                        do
                         {
-                            case 1:
-                                context = com.torvinex.panda.proto.StateContext.StaticDefs;
-                                break;
-                            case 2:
-                                context = com.torvinex.panda.proto.StateContext.GameInit;
-                                break;
-                            case 3:
-                                context = com.torvinex.panda.proto.StateContext.Event;
-                                break;
-                            case 4:
-                                context = com.torvinex.panda.proto.StateContext.BattleNode;
-                                break;
-                            case 5:
-                                context = com.torvinex.panda.proto.StateContext.BattleClientResume;
-                                break;
-                            case 6:
-                                context = com.torvinex.panda.proto.StateContext.BattleClientStart;
-                                break;
-                            case 7:
-                                context = com.torvinex.panda.proto.StateContext.BattleClientEnd;
-                                break;
-                            case 8:
-                                context = com.torvinex.panda.proto.StateContext.CollectCoins;
-                                break;
-                            case 9:
-                                context = com.torvinex.panda.proto.StateContext.AttackShield;
-                                break;
-                            case 10:
-                                context = com.torvinex.panda.proto.StateContext.ShieldForfiet;
-                                break;
-                            case 11:
-                                context = com.torvinex.panda.proto.StateContext.BattleNodeEnd;
-                                break;
-                            case 12:
-                                context = com.torvinex.panda.proto.StateContext.ScoutReport;
-                                break;
-                            case 13:
-                                context = com.torvinex.panda.proto.StateContext.Attack;
-                                break;
-                            case 14:
-                                context = com.torvinex.panda.proto.StateContext.BattleResult;
-                                break;
-                            case 15:
-                                context = com.torvinex.panda.proto.StateContext.LossTimeout;
-                                break;
-                            case 16:
-                                context = com.torvinex.panda.proto.StateContext.BattleReplay;
-                                break;
-                            case 17:
-                                context = com.torvinex.panda.proto.StateContext.BattleReplayEnd;
-                                break;
-                            case 18:
-                                context = com.torvinex.panda.proto.StateContext.BattlePlayback;
-                                break;
-                            case 19:
-                                context = com.torvinex.panda.proto.StateContext.BattlePlaybackEnd;
-                                break;
-                            case 20:
-                                context = com.torvinex.panda.proto.StateContext.Chat;
-                                break;
-                            case 21:
-                                context = com.torvinex.panda.proto.StateContext.MyInternalChat;
-                                break;
-                            case 22:
-                                context = com.torvinex.panda.proto.StateContext.AllianceInternalChat;
-                                break;
-                            case 23:
-                                context = com.torvinex.panda.proto.StateContext.Generic;
-                                break;
-                            case 24:
-                                context = com.torvinex.panda.proto.StateContext.LeagueInternalChat;
-                                break;
-                            case 25:
-                                context = com.torvinex.panda.proto.StateContext.Hint;
-                                break;
-                            case 26:
-                                context = com.torvinex.panda.proto.StateContext.EventInternalChat;
-                                break;
-                            case 27:
-                                context = com.torvinex.panda.proto.StateContext.GooglePermissions;
-                                break;
-                            case 28:
-                                context = com.torvinex.panda.proto.StateContext.ShortLinks;
-                                break;
-                            case 29:
-                                context = com.torvinex.panda.proto.StateContext.GoogleSaveState;
-                                break;
-                            case 30:
-                                context = com.torvinex.panda.proto.StateContext.GameUpdate;
-                                break;
-                            case 31:
-                                context = com.torvinex.panda.proto.StateContext.FacebookLogin;
-                                break;
-                            case 32:
-                                context = com.torvinex.panda.proto.StateContext.AllianceInvite;
-                                break;
-                            default:
-                                source.ThrowEnumException(typeof(com.torvinex.panda.proto.StateContext), number);
-                                break;
+                            cachedContexts.Add(ReadStateContext(source));
                         }
-                        cachedContexts.Add(context);
+                        while (source.TryReadFieldHeader(cachedContextsField));
                     }
-                    while (source.TryReadFieldHeader(cachedContextsField));
+                    else
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
+                        {
+                            cachedContexts.Add(ReadStateContext(source));
+                        }
+                        ProtoReader.EndSubItem(token, source);
+                    }
                     break;
                 case 26:
                     List<string> cachedRequiredFlags = obj.cachedRequiredFlags;
@@ -758,12 +667,24 @@ public sealed partial class PersistenceSerializer : TypeModel
                     List<int> cachedAbGroups = obj.cachedAbGroups;
                     if (cachedAbGroups == null)
                         cachedAbGroups = new List<int>();
-                    int cachedAbGroupsField = source.FieldNumber;
-                    do
+                    if (source.WireType != WireType.String)
                     {
-                        cachedAbGroups.Add(source.ReadInt32());
+                        int cachedAbGroupsField = source.FieldNumber;
+                        do
+                        {
+                            cachedAbGroups.Add(source.ReadInt32());
+                        }
+                        while (source.TryReadFieldHeader(cachedAbGroupsField));
                     }
-                    while (source.TryReadFieldHeader(cachedAbGroupsField));
+                    else
+                    {
+                        SubItemToken token = ProtoReader.StartSubItem(source);
+                        while (ProtoReader.HasSubValue(WireType.Variant, source))
+                        {
+                            cachedAbGroups.Add(source.ReadInt32());
+                        }
+                        ProtoReader.EndSubItem(token, source);
+                    }
                     break;
                 default:
                     source.AppendExtensionData(obj);
@@ -776,6 +697,81 @@ public sealed partial class PersistenceSerializer : TypeModel
             ProtoReader.NoteObject(obj = new com.torvinex.panda.proto.TriggerTemplate(), source);
         }
         return obj;
+    }
+
+    /// Reads one field-25 number and maps it back to its StateContext exactly as Write maps it out.
+    private static com.torvinex.panda.proto.StateContext ReadStateContext(ProtoReader source)
+    {
+        int number = source.ReadInt32();
+        switch (number)
+        {
+            case 1:
+                return com.torvinex.panda.proto.StateContext.StaticDefs;
+            case 2:
+                return com.torvinex.panda.proto.StateContext.GameInit;
+            case 3:
+                return com.torvinex.panda.proto.StateContext.Event;
+            case 4:
+                return com.torvinex.panda.proto.StateContext.BattleNode;
+            case 5:
+                return com.torvinex.panda.proto.StateContext.BattleClientResume;
+            case 6:
+                return com.torvinex.panda.proto.StateContext.BattleClientStart;
+            case 7:
+                return com.torvinex.panda.proto.StateContext.BattleClientEnd;
+            case 8:
+                return com.torvinex.panda.proto.StateContext.CollectCoins;
+            case 9:
+                return com.torvinex.panda.proto.StateContext.AttackShield;
+            case 10:
+                return com.torvinex.panda.proto.StateContext.ShieldForfiet;
+            case 11:
+                return com.torvinex.panda.proto.StateContext.BattleNodeEnd;
+            case 12:
+                return com.torvinex.panda.proto.StateContext.ScoutReport;
+            case 13:
+                return com.torvinex.panda.proto.StateContext.Attack;
+            case 14:
+                return com.torvinex.panda.proto.StateContext.BattleResult;
+            case 15:
+                return com.torvinex.panda.proto.StateContext.LossTimeout;
+            case 16:
+                return com.torvinex.panda.proto.StateContext.BattleReplay;
+            case 17:
+                return com.torvinex.panda.proto.StateContext.BattleReplayEnd;
+            case 18:
+                return com.torvinex.panda.proto.StateContext.BattlePlayback;
+            case 19:
+                return com.torvinex.panda.proto.StateContext.BattlePlaybackEnd;
+            case 20:
+                return com.torvinex.panda.proto.StateContext.Chat;
+            case 21:
+                return com.torvinex.panda.proto.StateContext.MyInternalChat;
+            case 22:
+                return com.torvinex.panda.proto.StateContext.AllianceInternalChat;
+            case 23:
+                return com.torvinex.panda.proto.StateContext.Generic;
+            case 24:
+                return com.torvinex.panda.proto.StateContext.LeagueInternalChat;
+            case 25:
+                return com.torvinex.panda.proto.StateContext.Hint;
+            case 26:
+                return com.torvinex.panda.proto.StateContext.EventInternalChat;
+            case 27:
+                return com.torvinex.panda.proto.StateContext.GooglePermissions;
+            case 28:
+                return com.torvinex.panda.proto.StateContext.ShortLinks;
+            case 29:
+                return com.torvinex.panda.proto.StateContext.GoogleSaveState;
+            case 30:
+                return com.torvinex.panda.proto.StateContext.GameUpdate;
+            case 31:
+                return com.torvinex.panda.proto.StateContext.FacebookLogin;
+            case 32:
+                return com.torvinex.panda.proto.StateContext.AllianceInvite;
+        }
+        source.ThrowEnumException(typeof(com.torvinex.panda.proto.StateContext), number);
+        return default(com.torvinex.panda.proto.StateContext);
     }
 
     private static void Write(com.torvinex.panda.proto.TroopTO obj, ProtoWriter writer)

@@ -73,6 +73,12 @@ public class RuleTests
         Assert.Equal(new List<float> { 1f, 2f }, packed.position);
         Assert.Equal(new List<float> { 1f, 2f }, unpacked.position);
         Assert.Equal("1D0000803F1D00000040", Hex(packed));
+        foreach (var hex in new[] { "CA01021420E201020507", "C80114C80120E00105E00107" })
+        {
+            var trigger = (TriggerTemplate)Read(Convert.FromHexString(hex), typeof(TriggerTemplate));
+            Assert.Equal(new List<StateContext> { StateContext.Chat, StateContext.AllianceInvite }, trigger.cachedContexts);
+            Assert.Equal(new List<int> { 5, 7 }, trigger.cachedAbGroups);
+        }
     }
 
     [Fact]
