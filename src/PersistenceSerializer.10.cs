@@ -76,7 +76,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				if (list == null)
 				{
 					List<TerritoryWarFinishedClanResultTO> newList = new List<TerritoryWarFinishedClanResultTO>();
-					list = newList;
+					instance.clanResults = list = newList;
 				}
 				// Repeated items may come back to back under the same field number;
 				// TryReadFieldHeader keeps consuming them here until a different field appears.
@@ -602,7 +602,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				if (list == null)
 				{
 					List<string> newList = new List<string>();
-					list = newList;
+					instance.weaponTypes = list = newList;
 				}
 				int fieldNumber = source.FieldNumber;
 				do
@@ -796,7 +796,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				if (list == null)
 				{
 					List<TerritoryNodeTO> newList = new List<TerritoryNodeTO>();
-					list = newList;
+					instance.nodes = list = newList;
 				}
 				int fieldNumber = source.FieldNumber;
 				do

@@ -110,10 +110,8 @@ public sealed partial class PersistenceSerializer : TypeModel
                     if ((object)obj == null) ProtoReader.NoteObject(obj = new com.torvinex.panda.proto.TopUpTroopsAuditChange(), source);
                     { // list troops
                         List<com.torvinex.panda.proto.TroopTO> __lst = obj.troops;
-                        // A fresh list is used when obj.troops is null, but it is not assigned
-                        // back to obj.troops here, so in that case the items read land only in the
-                        // local list.
-                        if (__lst == null) __lst = new List<com.torvinex.panda.proto.TroopTO>();
+                        // A fresh list is used, and assigned to obj.troops, when obj.troops is null.
+                        if (__lst == null) __lst = obj.troops = new List<com.torvinex.panda.proto.TroopTO>();
                         // The current field number is kept so the loop below keeps consuming
                         // consecutive entries with that same number.
                         int num2 = source.FieldNumber;
@@ -179,9 +177,9 @@ public sealed partial class PersistenceSerializer : TypeModel
                     if ((object)obj == null) ProtoReader.NoteObject(obj = new com.torvinex.panda.proto.TrapRemainingListTO(), source);
                     { // list trapsRemaining
                         List<com.torvinex.panda.proto.BuildingTrapRemainingTO> __lst = obj.trapsRemaining;
-                        // As with troops, a list created here for a null obj.trapsRemaining is not
-                        // stored on obj by this code.
-                        if (__lst == null) __lst = new List<com.torvinex.panda.proto.BuildingTrapRemainingTO>();
+                        // As with troops, a list created here for a null obj.trapsRemaining is
+                        // stored on obj.
+                        if (__lst == null) __lst = obj.trapsRemaining = new List<com.torvinex.panda.proto.BuildingTrapRemainingTO>();
                         int num2 = source.FieldNumber;
                         do {
                             SubItemToken token = ProtoReader.StartSubItem(source);
@@ -619,7 +617,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 case 25:
                     List<com.torvinex.panda.proto.StateContext> cachedContexts = obj.cachedContexts;
                     if (cachedContexts == null)
-                        cachedContexts = new List<com.torvinex.panda.proto.StateContext>();
+                        cachedContexts = obj.cachedContexts = new List<com.torvinex.panda.proto.StateContext>();
                     // Fields 25 and 28 may arrive packed (wire type String: one length prefix, then
                     // bare varints) or unpacked, as Write sends them. The reader accepts both forms.
                     if (source.WireType != WireType.String)
@@ -644,7 +642,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 case 26:
                     List<string> cachedRequiredFlags = obj.cachedRequiredFlags;
                     if (cachedRequiredFlags == null)
-                        cachedRequiredFlags = new List<string>();
+                        cachedRequiredFlags = obj.cachedRequiredFlags = new List<string>();
                     int cachedRequiredFlagsField = source.FieldNumber;
                     do
                     {
@@ -655,7 +653,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 case 27:
                     List<string> cachedNotFlags = obj.cachedNotFlags;
                     if (cachedNotFlags == null)
-                        cachedNotFlags = new List<string>();
+                        cachedNotFlags = obj.cachedNotFlags = new List<string>();
                     int cachedNotFlagsField = source.FieldNumber;
                     do
                     {
@@ -666,7 +664,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 case 28:
                     List<int> cachedAbGroups = obj.cachedAbGroups;
                     if (cachedAbGroups == null)
-                        cachedAbGroups = new List<int>();
+                        cachedAbGroups = obj.cachedAbGroups = new List<int>();
                     if (source.WireType != WireType.String)
                     {
                         int cachedAbGroupsField = source.FieldNumber;

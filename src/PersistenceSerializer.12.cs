@@ -280,7 +280,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
           // that already has resources merges rather than replaces.
           case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarChestTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } System.Collections.Generic.List<com.torvinex.panda.proto.ResourceChestTO> resources = obj.resources;
             if (resources == null)
-              resources = new System.Collections.Generic.List<com.torvinex.panda.proto.ResourceChestTO>();
+              resources = obj.resources = new System.Collections.Generic.List<com.torvinex.panda.proto.ResourceChestTO>();
             // The field number is captured so the loop below keeps consuming consecutive items of
             // this same repeated field in one pass; a later, non-adjacent run re-enters this case
             // and appends again.
@@ -337,7 +337,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         {
           case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardsTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } System.Collections.Generic.List<com.torvinex.panda.proto.WarRewardTO> rewards = obj.rewards;
             if (rewards == null)
-              rewards = new System.Collections.Generic.List<com.torvinex.panda.proto.WarRewardTO>();
+              rewards = obj.rewards = new System.Collections.Generic.List<com.torvinex.panda.proto.WarRewardTO>();
             // Captured so TryReadFieldHeader only continues while the next header is this same
             // field; any other field ends the run.
             int rewardsField = reader.FieldNumber;

@@ -424,7 +424,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 				List<BuildingTO> list = instance.buildings;
 				if (list == null)
 				{
-					list = new List<BuildingTO>();
+					list = instance.buildings = new List<BuildingTO>();
 				}
 				// Repeated buildings are encoded one field header per element. The loop below
 				// drains consecutive headers with the same number in one pass, and any later run
@@ -498,7 +498,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 			List<WorldTO> list = instance.worlds;
 			if (list == null)
 			{
-				list = new List<WorldTO>();
+				list = instance.worlds = new List<WorldTO>();
 			}
 			// Consecutive field-1 headers are consumed here, so one pass of the outer loop can
 			// read many worlds.

@@ -255,7 +255,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                     }
                     System.Collections.Generic.List<com.torvinex.panda.proto.BuildingLevelCap> caps = value.caps;
                     if (caps == null)
-                        caps = new System.Collections.Generic.List<com.torvinex.panda.proto.BuildingLevelCap>();
+                        caps = value.caps = new System.Collections.Generic.List<com.torvinex.panda.proto.BuildingLevelCap>();
                     // The do/while consumes every consecutive field 2 in one pass.
                     // TryReadFieldHeader only advances when the next header carries the same field
                     // number, so a different field goes back to the outer switch.
@@ -411,7 +411,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                     }
                     System.Collections.Generic.List<com.torvinex.panda.proto.BuildingTO> buildings = value.buildings;
                     if (buildings == null)
-                        buildings = new System.Collections.Generic.List<com.torvinex.panda.proto.BuildingTO>();
+                        buildings = value.buildings = new System.Collections.Generic.List<com.torvinex.panda.proto.BuildingTO>();
                     // The repeated field 1 is read in one loop while the headers stay on the same
                     // number. A later, non-adjacent run of field 1 enters this case again.
                     int field = source.FieldNumber;

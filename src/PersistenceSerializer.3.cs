@@ -329,7 +329,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				global::System.Collections.Generic.List<com.torvinex.panda.proto.ClanMemberTrophyChangeTO> memberTrophyChange = obj.memberTrophyChange;
 				if (memberTrophyChange == null)
 				{
-					memberTrophyChange = new global::System.Collections.Generic.List<com.torvinex.panda.proto.ClanMemberTrophyChangeTO>();
+					memberTrophyChange = obj.memberTrophyChange = new global::System.Collections.Generic.List<com.torvinex.panda.proto.ClanMemberTrophyChangeTO>();
 				}
 				// Consecutive field 3 entries are read in one pass: TryReadFieldHeader consumes
 				// the next header only when it repeats this field number, otherwise it leaves the
@@ -720,7 +720,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				global::System.Collections.Generic.List<string> list = obj.topPlayerClides;
 				if (list == null)
 				{
-					list = new global::System.Collections.Generic.List<string>();
+					list = obj.topPlayerClides = new global::System.Collections.Generic.List<string>();
 				}
 				// Repeated field 4 strings are gathered in one run, in wire order, until a
 				// different field number follows.

@@ -204,7 +204,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 							List<com.torvinex.panda.proto.CollectableGroupReward> list = a.rewards;
 							if (list == null)
 							{
-								list = new List<com.torvinex.panda.proto.CollectableGroupReward>();
+								list = a.rewards = new List<com.torvinex.panda.proto.CollectableGroupReward>();
 							}
 							int fieldNumber = b.FieldNumber;
 							// Consumes a run of consecutive field-4 entries in one pass.
@@ -234,7 +234,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 						List<com.torvinex.panda.proto.Collectable> list2 = a.collectables;
 						if (list2 == null)
 						{
-							list2 = new List<com.torvinex.panda.proto.Collectable>();
+							list2 = a.collectables = new List<com.torvinex.panda.proto.Collectable>();
 						}
 						int fieldNumber2 = b.FieldNumber;
 						do
@@ -616,7 +616,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 										List<com.torvinex.panda.proto.SpentCampTO> list = a.spentCamps;
 										if (list == null)
 										{
-											list = new List<com.torvinex.panda.proto.SpentCampTO>();
+											list = a.spentCamps = new List<com.torvinex.panda.proto.SpentCampTO>();
 										}
 										int fieldNumber = b.FieldNumber;
 										do
@@ -640,7 +640,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 									List<com.torvinex.panda.proto.HeroDamageTO> list2 = a.heroDamageTaken;
 									if (list2 == null)
 									{
-										list2 = new List<com.torvinex.panda.proto.HeroDamageTO>();
+										list2 = a.heroDamageTaken = new List<com.torvinex.panda.proto.HeroDamageTO>();
 									}
 									int fieldNumber2 = b.FieldNumber;
 									do
@@ -677,7 +677,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 							List<com.torvinex.panda.proto.SpentTroopTypeTO> list3 = a.troopsSpent;
 							if (list3 == null)
 							{
-								list3 = new List<com.torvinex.panda.proto.SpentTroopTypeTO>();
+								list3 = a.troopsSpent = new List<com.torvinex.panda.proto.SpentTroopTypeTO>();
 							}
 							int fieldNumber3 = b.FieldNumber;
 							do
@@ -701,7 +701,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 						List<com.torvinex.panda.proto.ResourceTO> list4 = a.resourceAfter;
 						if (list4 == null)
 						{
-							list4 = new List<com.torvinex.panda.proto.ResourceTO>();
+							list4 = a.resourceAfter = new List<com.torvinex.panda.proto.ResourceTO>();
 						}
 						int fieldNumber4 = b.FieldNumber;
 						do
@@ -725,7 +725,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 					List<com.torvinex.panda.proto.ResourceTO> list5 = a.resourceBefore;
 					if (list5 == null)
 					{
-						list5 = new List<com.torvinex.panda.proto.ResourceTO>();
+						list5 = a.resourceBefore = new List<com.torvinex.panda.proto.ResourceTO>();
 					}
 					int fieldNumber5 = b.FieldNumber;
 					do

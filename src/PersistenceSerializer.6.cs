@@ -344,7 +344,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 case 8:
                     List<global::com.torvinex.panda.proto.ContestRewardTemplate> rewards = obj.rewards;
                     if (rewards == null)
-                        rewards = new List<global::com.torvinex.panda.proto.ContestRewardTemplate>();
+                        rewards = obj.rewards = new List<global::com.torvinex.panda.proto.ContestRewardTemplate>();
                     int rewardsField = source.FieldNumber;
                     do
                     {

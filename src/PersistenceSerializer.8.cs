@@ -1107,7 +1107,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
                 var tmpFeaturesEnabled = instance.featuresEnabled;
-                if (tmpFeaturesEnabled == null) tmpFeaturesEnabled = new global::System.Collections.Generic.List<string>();
+                if (tmpFeaturesEnabled == null) tmpFeaturesEnabled = instance.featuresEnabled = new global::System.Collections.Generic.List<string>();
                 // Captured before the first ReadString because TryReadFieldHeader compares each
                 // following header against this number.
                 var itemFeaturesEnabled = source.FieldNumber;

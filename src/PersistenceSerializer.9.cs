@@ -137,7 +137,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<string> clides = obj.clides;
                     if (clides == null)
-                        clides = new List<string>();
+                        clides = obj.clides = new List<string>();
                     int field = reader.FieldNumber;
                     // The switch already consumed the first header, so the body runs once before
                     // TryReadFieldHeader looks for another header with the same number. Any other
@@ -328,7 +328,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<float> position = obj.position;
                     if (position == null)
-                        position = new List<float>();
+                        position = obj.position = new List<float>();
                     // Field 3 may arrive packed or unpacked. A packed run uses wire type String:
                     // one length prefix, then bare 4-byte floats, so three floats take 2 + 12 = 14
                     // bytes. The writer always uses the unpacked form, one Fixed32 header per
@@ -369,7 +369,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<string> neighbours = obj.neighbours;
                     if (neighbours == null)
-                        neighbours = new List<string>();
+                        neighbours = obj.neighbours = new List<string>();
                     int field2 = reader.FieldNumber;
                     do
                     {
@@ -384,7 +384,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<string> rewardIds = obj.rewardIds;
                     if (rewardIds == null)
-                        rewardIds = new List<string>();
+                        rewardIds = obj.rewardIds = new List<string>();
                     int field3 = reader.FieldNumber;
                     do
                     {
@@ -425,7 +425,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<string> perks = obj.perks;
                     if (perks == null)
-                        perks = new List<string>();
+                        perks = obj.perks = new List<string>();
                     int field4 = reader.FieldNumber;
                     do
                     {
@@ -518,7 +518,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<global::com.torvinex.panda.proto.TerritoryNodeClanTO> clans = obj.clans;
                     if (clans == null)
-                        clans = new List<global::com.torvinex.panda.proto.TerritoryNodeClanTO>();
+                        clans = obj.clans = new List<global::com.torvinex.panda.proto.TerritoryNodeClanTO>();
                     int field = reader.FieldNumber;
                     do
                     {
@@ -607,7 +607,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<global::com.torvinex.panda.proto.ActiveWarWeaponTO> weapons = obj.weapons;
                     if (weapons == null)
-                        weapons = new List<global::com.torvinex.panda.proto.ActiveWarWeaponTO>();
+                        weapons = obj.weapons = new List<global::com.torvinex.panda.proto.ActiveWarWeaponTO>();
                     int field = reader.FieldNumber;
                     do
                     {
@@ -825,7 +825,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     }
                     List<string> topPlayerClides = obj.topPlayerClides;
                     if (topPlayerClides == null)
-                        topPlayerClides = new List<string>();
+                        topPlayerClides = obj.topPlayerClides = new List<string>();
                     int field1 = reader.FieldNumber;
                     do
                     {

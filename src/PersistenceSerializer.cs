@@ -91,12 +91,12 @@ public sealed partial class PersistenceSerializer : TypeModel
 					a = obj2;
 				}
 				// Items are appended to any list the instance already holds, so reading into a
-				// populated object merges rather than replaces. A new list made here is not stored
+				// populated object merges rather than replaces. A new list made here is stored
 				// back on the instance.
 				List<BattleInputTO> list = a.battleInputs;
 				if (list == null)
 				{
-					list = new List<BattleInputTO>();
+					list = a.battleInputs = new List<BattleInputTO>();
 				}
 				// Repeated entries with the same field number are read in one pass;
 				// TryReadFieldHeader stops at the first header with a different number and leaves
@@ -696,7 +696,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				List<string> list = a.projectiles;
 				if (list == null)
 				{
-					list = new List<string>();
+					list = a.projectiles = new List<string>();
 				}
 				int fieldNumber = b.FieldNumber;
 				do

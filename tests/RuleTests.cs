@@ -51,16 +51,28 @@ public class RuleTests
     }
 
     [Fact]
-    public void ReadAppendsToTheListsAlreadyThere()
+    public void ReadAppendsToTheListsAlreadyThereOrStoresANewOne()
     {
         foreach (Type type in MessageTypes)
         {
+            var lists = type.GetFields().Where(f => typeof(IList).IsAssignableFrom(f.FieldType)).ToArray();
             object into = Fill(type, 1);
             object read = Read(Bytes(Fill(type, 5)), type, into);
             Assert.Same(into, read);
-            foreach (var field in type.GetFields().Where(f => typeof(IList).IsAssignableFrom(f.FieldType)))
+            foreach (var field in lists)
             {
                 Assert.True(((IList)field.GetValue(read)).Count == 4, type.Name + "." + field.Name);
+            }
+
+            object nulled = Activator.CreateInstance(type);
+            foreach (var field in lists)
+            {
+                field.SetValue(nulled, null);
+            }
+            Read(Bytes(Fill(type, 5)), type, nulled);
+            foreach (var field in lists)
+            {
+                Assert.True(((IList)field.GetValue(nulled))?.Count == 2, type.Name + "." + field.Name);
             }
         }
     }

@@ -362,7 +362,7 @@ using scg = global::System.Collections.Generic;
                             var list = instance.placedWeapons;
                             if (list == null)
                             {
-                                list = new global::System.Collections.Generic.List<global::com.torvinex.panda.proto.ActiveWarWeaponTO>();
+                                list = instance.placedWeapons = new global::System.Collections.Generic.List<global::com.torvinex.panda.proto.ActiveWarWeaponTO>();
                             }
                             // A run of consecutive field 8 entries is consumed in this one pass.
                             // TryReadFieldHeader only advances when the next header has the same
@@ -621,7 +621,7 @@ using scg = global::System.Collections.Generic;
                             var list = instance.rivals;
                             if (list == null)
                             {
-                                list = new global::System.Collections.Generic.List<global::com.torvinex.panda.proto.ClanWarRivalTO>();
+                                list = instance.rivals = new global::System.Collections.Generic.List<global::com.torvinex.panda.proto.ClanWarRivalTO>();
                             }
                             do
                             {
