@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using scg = global::System.Collections.Generic;
     public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeModel
     {
         /// <summary>
