@@ -26,346 +26,346 @@ public sealed partial class PersistenceSerializer : TypeModel
 		return ReadExtensionData(obj, reader);
 	}
 
-	private static void Write(BattleUpdateAuditChange a, ProtoWriter b)
+	private static void Write(BattleUpdateAuditChange instance, ProtoWriter writer)
 	{
 		// Only the exact type is accepted; a subclass would lose its extra fields on the wire, so
 		// protobuf-net rejects it here instead of writing a partial record.
-		if (((object)a).GetType() != typeof(BattleUpdateAuditChange))
+		if (((object)instance).GetType() != typeof(BattleUpdateAuditChange))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BattleUpdateAuditChange), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BattleUpdateAuditChange), ((object)instance).GetType());
 		}
-		string text = a.defenderClide;
+		string text = instance.defenderClide;
 		if (text != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(text, writer);
 		}
-		if (a.battleInputs != null)
+		if (instance.battleInputs != null)
 		{
-			List<BattleInputTO>.Enumerator enumerator = a.battleInputs.GetEnumerator();
+			List<BattleInputTO>.Enumerator enumerator = instance.battleInputs.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				BattleInputTO current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-				SubItemToken token = ProtoWriter.StartSubItem(current, b);
-				Write(current, b);
-				ProtoWriter.EndSubItem(token, b);
+				ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(current, writer);
+				Write(current, writer);
+				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
 	/// <summary>
 	/// Fills the instance passed in, or builds a new one lazily on the first field. An empty
 	/// message still yields a fresh default object, never null.
 	/// </summary>
-	private static BattleUpdateAuditChange Read(BattleUpdateAuditChange a, ProtoReader b)
+	private static BattleUpdateAuditChange Read(BattleUpdateAuditChange instance, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					// The object is created only when a field arrives and is registered with
 					// NoteObject right away, so a reference to it met later in the stream resolves
 					// to this same instance.
 					BattleUpdateAuditChange obj = new BattleUpdateAuditChange();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
-				string text = b.ReadString();
+				string text = reader.ReadString();
 				if (text != null)
 				{
-					a.defenderClide = text;
+					instance.defenderClide = text;
 				}
 				continue;
 			}
 			if (num == 2)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					BattleUpdateAuditChange obj2 = new BattleUpdateAuditChange();
-					ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					ProtoReader.NoteObject(obj2, reader);
+					instance = obj2;
 				}
 				// Items are appended to any list the instance already holds, so reading into a
 				// populated object merges rather than replaces. A new list made here is stored
 				// back on the instance.
-				List<BattleInputTO> list = a.battleInputs;
+				List<BattleInputTO> list = instance.battleInputs;
 				if (list == null)
 				{
-					list = a.battleInputs = new List<BattleInputTO>();
+					list = instance.battleInputs = new List<BattleInputTO>();
 				}
 				// Repeated entries with the same field number are read in one pass;
 				// TryReadFieldHeader stops at the first header with a different number and leaves
 				// it for the outer loop.
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					List<BattleInputTO> obj3 = list;
-					SubItemToken token = ProtoReader.StartSubItem(b);
-					BattleInputTO item = Read((BattleInputTO)null, b);
-					ProtoReader.EndSubItem(token, b);
+					SubItemToken token = ProtoReader.StartSubItem(reader);
+					BattleInputTO item = Read((BattleInputTO)null, reader);
+					ProtoReader.EndSubItem(token, reader);
 					obj3.Add(item);
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			// Field numbers this reader does not know are kept as extension data, so a later Write
 			// emits them again and newer records survive a round trip.
-			if (a == null)
+			if (instance == null)
 			{
 				BattleUpdateAuditChange obj4 = new BattleUpdateAuditChange();
-				ProtoReader.NoteObject(obj4, b);
-				a = obj4;
+				ProtoReader.NoteObject(obj4, reader);
+				instance = obj4;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
 		// Reached when the stream had no fields at all; the caller still gets an object rather
 		// than null.
-		if (a == null)
+		if (instance == null)
 		{
 			BattleUpdateAuditChange obj5 = new BattleUpdateAuditChange();
-			ProtoReader.NoteObject(obj5, b);
-			a = obj5;
+			ProtoReader.NoteObject(obj5, reader);
+			instance = obj5;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void Write(BonusBundleTemplate a, ProtoWriter b)
+	private static void Write(BonusBundleTemplate instance, ProtoWriter writer)
 	{
-		if (((object)a).GetType() != typeof(BonusBundleTemplate))
+		if (((object)instance).GetType() != typeof(BonusBundleTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BonusBundleTemplate), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BonusBundleTemplate), ((object)instance).GetType());
 		}
 		// The id is written whenever it is non-null, even when empty, unlike the other strings
 		// below, which also skip "". An empty id therefore survives a round trip while other empty
 		// strings read back as their defaults.
-		string text = a.id;
+		string text = instance.id;
 		if (text != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(text, writer);
 		}
-		string text2 = a.buildingTemplate;
+		string text2 = instance.buildingTemplate;
 		if (text2 != null && text2 != "")
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			ProtoWriter.WriteString(text2, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(text2, writer);
 		}
-		int num = a.timeDays;
+		int num = instance.timeDays;
 		// Zero is the default and is omitted, so a reader that finds no field 3 leaves timeDays at
 		// zero. Changing the field's default would make absent and zero mean different things.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-			ProtoWriter.WriteInt32(num, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num, writer);
 		}
-		string text3 = a.resourceType;
+		string text3 = instance.resourceType;
 		if (text3 != null && text3 != "")
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoWriter.WriteString(text3, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(text3, writer);
 		}
-		int num2 = a.resourceAmount;
+		int num2 = instance.resourceAmount;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Variant, b);
-			ProtoWriter.WriteInt32(num2, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num2, writer);
 		}
-		string text4 = a.upgradeBuildingType;
+		string text4 = instance.upgradeBuildingType;
 		if (text4 != null && text4 != "")
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-			ProtoWriter.WriteString(text4, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			ProtoWriter.WriteString(text4, writer);
 		}
-		int num3 = a.claimTimeExpiryDays;
+		int num3 = instance.claimTimeExpiryDays;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-			ProtoWriter.WriteInt32(num3, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num3, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static BonusBundleTemplate Read(BonusBundleTemplate a, ProtoReader b)
+	private static BonusBundleTemplate Read(BonusBundleTemplate instance, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (instance == null)
 				{
 					BonusBundleTemplate obj = new BonusBundleTemplate();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					// ReadString may hand back null for an absent value, and null is never
 					// assigned, so the field keeps whatever it already held.
 					if (text != null)
 					{
-						a.id = text;
+						instance.id = text;
 					}
 					continue;
 				}
 			case 2:
-				if (a == null)
+				if (instance == null)
 				{
 					BonusBundleTemplate obj2 = new BonusBundleTemplate();
-					ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					ProtoReader.NoteObject(obj2, reader);
+					instance = obj2;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.buildingTemplate = text;
+						instance.buildingTemplate = text;
 					}
 					continue;
 				}
 			case 3:
-				if (a == null)
+				if (instance == null)
 				{
 					BonusBundleTemplate obj3 = new BonusBundleTemplate();
-					ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					ProtoReader.NoteObject(obj3, reader);
+					instance = obj3;
 				}
 				// Numeric fields are overwritten on each occurrence, so if a field number repeats,
 				// the last value wins.
-				a.timeDays = b.ReadInt32();
+				instance.timeDays = reader.ReadInt32();
 				continue;
 			case 4:
-				if (a == null)
+				if (instance == null)
 				{
 					BonusBundleTemplate obj4 = new BonusBundleTemplate();
-					ProtoReader.NoteObject(obj4, b);
-					a = obj4;
+					ProtoReader.NoteObject(obj4, reader);
+					instance = obj4;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.resourceType = text;
+						instance.resourceType = text;
 					}
 					continue;
 				}
 			case 5:
-				if (a == null)
+				if (instance == null)
 				{
 					BonusBundleTemplate obj5 = new BonusBundleTemplate();
-					ProtoReader.NoteObject(obj5, b);
-					a = obj5;
+					ProtoReader.NoteObject(obj5, reader);
+					instance = obj5;
 				}
-				a.resourceAmount = b.ReadInt32();
+				instance.resourceAmount = reader.ReadInt32();
 				continue;
 			case 6:
-				if (a == null)
+				if (instance == null)
 				{
 					BonusBundleTemplate obj6 = new BonusBundleTemplate();
-					ProtoReader.NoteObject(obj6, b);
-					a = obj6;
+					ProtoReader.NoteObject(obj6, reader);
+					instance = obj6;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.upgradeBuildingType = text;
+						instance.upgradeBuildingType = text;
 					}
 					continue;
 				}
 			case 7:
-				if (a == null)
+				if (instance == null)
 				{
 					BonusBundleTemplate obj7 = new BonusBundleTemplate();
-					ProtoReader.NoteObject(obj7, b);
-					a = obj7;
+					ProtoReader.NoteObject(obj7, reader);
+					instance = obj7;
 				}
-				a.claimTimeExpiryDays = b.ReadInt32();
+				instance.claimTimeExpiryDays = reader.ReadInt32();
 				continue;
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				BonusBundleTemplate obj8 = new BonusBundleTemplate();
-				ProtoReader.NoteObject(obj8, b);
-				a = obj8;
+				ProtoReader.NoteObject(obj8, reader);
+				instance = obj8;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			BonusBundleTemplate obj9 = new BonusBundleTemplate();
-			ProtoReader.NoteObject(obj9, b);
-			a = obj9;
+			ProtoReader.NoteObject(obj9, reader);
+			instance = obj9;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void Write(BoostBuildingAuditChange a, ProtoWriter b)
+	private static void Write(BoostBuildingAuditChange instance, ProtoWriter writer)
 	{
-		if (((object)a).GetType() != typeof(BoostBuildingAuditChange))
+		if (((object)instance).GetType() != typeof(BoostBuildingAuditChange))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BoostBuildingAuditChange), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BoostBuildingAuditChange), ((object)instance).GetType());
 		}
-		int num = a.buildingId;
+		int num = instance.buildingId;
 		// buildingId has no default check and is always written, zero included, so the record
 		// always carries field 1.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-		ProtoWriter.WriteInt32(num, b);
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+		ProtoWriter.WriteInt32(num, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static BoostBuildingAuditChange Read(BoostBuildingAuditChange a, ProtoReader b)
+	private static BoostBuildingAuditChange Read(BoostBuildingAuditChange instance, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			if (num == 1)
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					BoostBuildingAuditChange obj = new BoostBuildingAuditChange();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
-				a.buildingId = b.ReadInt32();
+				instance.buildingId = reader.ReadInt32();
 				continue;
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				BoostBuildingAuditChange obj2 = new BoostBuildingAuditChange();
-				ProtoReader.NoteObject(obj2, b);
-				a = obj2;
+				ProtoReader.NoteObject(obj2, reader);
+				instance = obj2;
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			BoostBuildingAuditChange obj3 = new BoostBuildingAuditChange();
-			ProtoReader.NoteObject(obj3, b);
-			a = obj3;
+			ProtoReader.NoteObject(obj3, reader);
+			instance = obj3;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void Write(BuffTemplate a, ProtoWriter b)
+	private static void Write(BuffTemplate instance, ProtoWriter writer)
 	{
-		if (((object)a).GetType() != typeof(BuffTemplate))
+		if (((object)instance).GetType() != typeof(BuffTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BuffTemplate), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BuffTemplate), ((object)instance).GetType());
 		}
-		string text = a.id;
+		string text = instance.id;
 		if (text != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(text, writer);
 		}
-		float num = a.walkSpeedMultiplier;
+		float num = instance.walkSpeedMultiplier;
 		// The multipliers default to 1, not 0: a value of exactly 1f is omitted and must read back
 		// as 1. A constructor that set these to 0 would turn an unchanged buff into a zero
 		// multiplier after loading.
@@ -373,495 +373,495 @@ public sealed partial class PersistenceSerializer : TypeModel
 		{
 			// Floats go out as Fixed32, four bytes each, whatever the value. The reader must use
 			// ReadSingle for the same field number or the stream goes out of step.
-			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num, writer);
 		}
-		float num2 = a.actionSpeedMultiplier;
+		float num2 = instance.actionSpeedMultiplier;
 		if (num2 != 1f)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num2, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num2, writer);
 		}
-		string text2 = a.newTargetPref;
+		string text2 = instance.newTargetPref;
 		if (text2 != null && text2 != "")
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-			ProtoWriter.WriteString(text2, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(text2, writer);
 		}
-		string text3 = a.icon;
+		string text3 = instance.icon;
 		if (text3 != null && text3 != "")
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-			ProtoWriter.WriteString(text3, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+			ProtoWriter.WriteString(text3, writer);
 		}
-		string text4 = a.doesntApplyToUnitState;
+		string text4 = instance.doesntApplyToUnitState;
 		if (text4 != null && text4 != "")
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.String, b);
-			ProtoWriter.WriteString(text4, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			ProtoWriter.WriteString(text4, writer);
 		}
-		float num3 = a.switchTargetTime;
+		float num3 = instance.switchTargetTime;
 		// Unlike the multipliers, these float fields default to 0 and are skipped at exactly 0f. A
 		// negative zero compares equal to 0f and is skipped too.
 		if (num3 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num3, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num3, writer);
 		}
-		float num4 = a.healthOnApply;
+		float num4 = instance.healthOnApply;
 		if (num4 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num4, b);
+			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num4, writer);
 		}
-		float num5 = a.healthPerSecond;
+		float num5 = instance.healthPerSecond;
 		if (num5 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num5, b);
+			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num5, writer);
 		}
-		string text5 = a.spawnedProjectile;
+		string text5 = instance.spawnedProjectile;
 		if (text5 != null && text5 != "")
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.String, b);
-			ProtoWriter.WriteString(text5, b);
+			ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+			ProtoWriter.WriteString(text5, writer);
 		}
-		string text6 = a.spawnedTroop;
+		string text6 = instance.spawnedTroop;
 		if (text6 != null && text6 != "")
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-			ProtoWriter.WriteString(text6, b);
+			ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+			ProtoWriter.WriteString(text6, writer);
 		}
-		float num6 = a.walkFpsMultiplier;
+		float num6 = instance.walkFpsMultiplier;
 		if (num6 != 1f)
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num6, b);
+			ProtoWriter.WriteFieldHeader(12, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num6, writer);
 		}
-		float num7 = a.actionFpsMultiplier;
+		float num7 = instance.actionFpsMultiplier;
 		if (num7 != 1f)
 		{
-			ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num7, b);
+			ProtoWriter.WriteFieldHeader(13, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num7, writer);
 		}
-		string text7 = a.effectPrefab;
+		string text7 = instance.effectPrefab;
 		if (text7 != null && text7 != "")
 		{
-			ProtoWriter.WriteFieldHeader(14, WireType.String, b);
-			ProtoWriter.WriteString(text7, b);
+			ProtoWriter.WriteFieldHeader(14, WireType.String, writer);
+			ProtoWriter.WriteString(text7, writer);
 		}
-		float num8 = a.attackSpeedMultiplier;
+		float num8 = instance.attackSpeedMultiplier;
 		if (num8 != 1f)
 		{
-			ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num8, b);
+			ProtoWriter.WriteFieldHeader(15, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num8, writer);
 		}
 		// Each projectile is its own field-16 entry, not a packed block; an empty list writes
 		// nothing and reads back the same as null.
-		if (a.projectiles != null)
+		if (instance.projectiles != null)
 		{
-			List<string>.Enumerator enumerator = a.projectiles.GetEnumerator();
+			List<string>.Enumerator enumerator = instance.projectiles.GetEnumerator();
 			while (enumerator.MoveNext())
 			{
 				string current = enumerator.Current;
-				ProtoWriter.WriteFieldHeader(16, WireType.String, b);
+				ProtoWriter.WriteFieldHeader(16, WireType.String, writer);
 				// A null entry in the list is handed to WriteString as it stands; the reader only
 				// ever adds what ReadString returns.
-				ProtoWriter.WriteString(current, b);
+				ProtoWriter.WriteString(current, writer);
 			}
 		}
-		string text8 = a.statusFlags;
+		string text8 = instance.statusFlags;
 		if (text8 != null && text8 != "")
 		{
-			ProtoWriter.WriteFieldHeader(17, WireType.String, b);
-			ProtoWriter.WriteString(text8, b);
+			ProtoWriter.WriteFieldHeader(17, WireType.String, writer);
+			ProtoWriter.WriteString(text8, writer);
 		}
-		string text9 = a.extraElementalDamages;
+		string text9 = instance.extraElementalDamages;
 		if (text9 != null && text9 != "")
 		{
-			ProtoWriter.WriteFieldHeader(18, WireType.String, b);
-			ProtoWriter.WriteString(text9, b);
+			ProtoWriter.WriteFieldHeader(18, WireType.String, writer);
+			ProtoWriter.WriteString(text9, writer);
 		}
-		string text10 = a.extraElementalDamageSplashes;
+		string text10 = instance.extraElementalDamageSplashes;
 		if (text10 != null && text10 != "")
 		{
-			ProtoWriter.WriteFieldHeader(19, WireType.String, b);
-			ProtoWriter.WriteString(text10, b);
+			ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
+			ProtoWriter.WriteString(text10, writer);
 		}
-		int num9 = a.doesNotStack;
+		int num9 = instance.doesNotStack;
 		// doesNotStack is stored as an int rather than a bool, so any non-zero value is written
 		// and kept exactly.
 		if (num9 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(20, WireType.Variant, b);
-			ProtoWriter.WriteInt32(num9, b);
+			ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer);
+			ProtoWriter.WriteInt32(num9, writer);
 		}
 		// Unknown fields picked up by Read are written last, after all known fields, so they keep
 		// their original numbers.
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 
-	private static BuffTemplate Read(BuffTemplate a, ProtoReader b)
+	private static BuffTemplate Read(BuffTemplate instance, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj = new BuffTemplate();
-					ProtoReader.NoteObject(obj, b);
-					a = obj;
+					ProtoReader.NoteObject(obj, reader);
+					instance = obj;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.id = text;
+						instance.id = text;
 					}
 					continue;
 				}
 			case 2:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj2 = new BuffTemplate();
-					ProtoReader.NoteObject(obj2, b);
-					a = obj2;
+					ProtoReader.NoteObject(obj2, reader);
+					instance = obj2;
 				}
-				a.walkSpeedMultiplier = b.ReadSingle();
+				instance.walkSpeedMultiplier = reader.ReadSingle();
 				continue;
 			case 3:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj3 = new BuffTemplate();
-					ProtoReader.NoteObject(obj3, b);
-					a = obj3;
+					ProtoReader.NoteObject(obj3, reader);
+					instance = obj3;
 				}
-				a.actionSpeedMultiplier = b.ReadSingle();
+				instance.actionSpeedMultiplier = reader.ReadSingle();
 				continue;
 			case 4:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj4 = new BuffTemplate();
-					ProtoReader.NoteObject(obj4, b);
-					a = obj4;
+					ProtoReader.NoteObject(obj4, reader);
+					instance = obj4;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.newTargetPref = text;
+						instance.newTargetPref = text;
 					}
 					continue;
 				}
 			case 5:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj5 = new BuffTemplate();
-					ProtoReader.NoteObject(obj5, b);
-					a = obj5;
+					ProtoReader.NoteObject(obj5, reader);
+					instance = obj5;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.icon = text;
+						instance.icon = text;
 					}
 					continue;
 				}
 			case 6:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj6 = new BuffTemplate();
-					ProtoReader.NoteObject(obj6, b);
-					a = obj6;
+					ProtoReader.NoteObject(obj6, reader);
+					instance = obj6;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.doesntApplyToUnitState = text;
+						instance.doesntApplyToUnitState = text;
 					}
 					continue;
 				}
 			case 7:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj7 = new BuffTemplate();
-					ProtoReader.NoteObject(obj7, b);
-					a = obj7;
+					ProtoReader.NoteObject(obj7, reader);
+					instance = obj7;
 				}
-				a.switchTargetTime = b.ReadSingle();
+				instance.switchTargetTime = reader.ReadSingle();
 				continue;
 			case 8:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj8 = new BuffTemplate();
-					ProtoReader.NoteObject(obj8, b);
-					a = obj8;
+					ProtoReader.NoteObject(obj8, reader);
+					instance = obj8;
 				}
-				a.healthOnApply = b.ReadSingle();
+				instance.healthOnApply = reader.ReadSingle();
 				continue;
 			case 9:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj9 = new BuffTemplate();
-					ProtoReader.NoteObject(obj9, b);
-					a = obj9;
+					ProtoReader.NoteObject(obj9, reader);
+					instance = obj9;
 				}
-				a.healthPerSecond = b.ReadSingle();
+				instance.healthPerSecond = reader.ReadSingle();
 				continue;
 			case 10:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj10 = new BuffTemplate();
-					ProtoReader.NoteObject(obj10, b);
-					a = obj10;
+					ProtoReader.NoteObject(obj10, reader);
+					instance = obj10;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.spawnedProjectile = text;
+						instance.spawnedProjectile = text;
 					}
 					continue;
 				}
 			case 11:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj11 = new BuffTemplate();
-					ProtoReader.NoteObject(obj11, b);
-					a = obj11;
+					ProtoReader.NoteObject(obj11, reader);
+					instance = obj11;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.spawnedTroop = text;
+						instance.spawnedTroop = text;
 					}
 					continue;
 				}
 			case 12:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj12 = new BuffTemplate();
-					ProtoReader.NoteObject(obj12, b);
-					a = obj12;
+					ProtoReader.NoteObject(obj12, reader);
+					instance = obj12;
 				}
-				a.walkFpsMultiplier = b.ReadSingle();
+				instance.walkFpsMultiplier = reader.ReadSingle();
 				continue;
 			case 13:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj13 = new BuffTemplate();
-					ProtoReader.NoteObject(obj13, b);
-					a = obj13;
+					ProtoReader.NoteObject(obj13, reader);
+					instance = obj13;
 				}
-				a.actionFpsMultiplier = b.ReadSingle();
+				instance.actionFpsMultiplier = reader.ReadSingle();
 				continue;
 			case 14:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj14 = new BuffTemplate();
-					ProtoReader.NoteObject(obj14, b);
-					a = obj14;
+					ProtoReader.NoteObject(obj14, reader);
+					instance = obj14;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.effectPrefab = text;
+						instance.effectPrefab = text;
 					}
 					continue;
 				}
 			case 15:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj15 = new BuffTemplate();
-					ProtoReader.NoteObject(obj15, b);
-					a = obj15;
+					ProtoReader.NoteObject(obj15, reader);
+					instance = obj15;
 				}
-				a.attackSpeedMultiplier = b.ReadSingle();
+				instance.attackSpeedMultiplier = reader.ReadSingle();
 				continue;
 			case 16:
 			{
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj16 = new BuffTemplate();
-					ProtoReader.NoteObject(obj16, b);
-					a = obj16;
+					ProtoReader.NoteObject(obj16, reader);
+					instance = obj16;
 				}
-				List<string> list = a.projectiles;
+				List<string> list = instance.projectiles;
 				if (list == null)
 				{
-					list = a.projectiles = new List<string>();
+					list = instance.projectiles = new List<string>();
 				}
-				int fieldNumber = b.FieldNumber;
+				int fieldNumber = reader.FieldNumber;
 				do
 				{
 					// Unlike the single-string fields, entries are added without a null check, so
 					// the list keeps one item per field-16 entry in the stream.
-					list.Add(b.ReadString());
+					list.Add(reader.ReadString());
 				}
-				while (b.TryReadFieldHeader(fieldNumber));
+				while (reader.TryReadFieldHeader(fieldNumber));
 				continue;
 			}
 			case 17:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj17 = new BuffTemplate();
-					ProtoReader.NoteObject(obj17, b);
-					a = obj17;
+					ProtoReader.NoteObject(obj17, reader);
+					instance = obj17;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.statusFlags = text;
+						instance.statusFlags = text;
 					}
 					continue;
 				}
 			case 18:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj18 = new BuffTemplate();
-					ProtoReader.NoteObject(obj18, b);
-					a = obj18;
+					ProtoReader.NoteObject(obj18, reader);
+					instance = obj18;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.extraElementalDamages = text;
+						instance.extraElementalDamages = text;
 					}
 					continue;
 				}
 			case 19:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj19 = new BuffTemplate();
-					ProtoReader.NoteObject(obj19, b);
-					a = obj19;
+					ProtoReader.NoteObject(obj19, reader);
+					instance = obj19;
 				}
 				{
-					string text = b.ReadString();
+					string text = reader.ReadString();
 					if (text != null)
 					{
-						a.extraElementalDamageSplashes = text;
+						instance.extraElementalDamageSplashes = text;
 					}
 					continue;
 				}
 			case 20:
-				if (a == null)
+				if (instance == null)
 				{
 					BuffTemplate obj20 = new BuffTemplate();
-					ProtoReader.NoteObject(obj20, b);
-					a = obj20;
+					ProtoReader.NoteObject(obj20, reader);
+					instance = obj20;
 				}
-				a.doesNotStack = b.ReadInt32();
+				instance.doesNotStack = reader.ReadInt32();
 				continue;
 			}
-			if (a == null)
+			if (instance == null)
 			{
 				BuffTemplate obj21 = new BuffTemplate();
-				ProtoReader.NoteObject(obj21, b);
-				a = obj21;
+				ProtoReader.NoteObject(obj21, reader);
+				instance = obj21;
 			}
 			// Unrecognised fields, including ones with wire types this reader does not expect, are
 			// stored rather than dropped, so re-saving an older build's record keeps newer data.
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(instance);
 		}
-		if (a == null)
+		if (instance == null)
 		{
 			BuffTemplate obj22 = new BuffTemplate();
-			ProtoReader.NoteObject(obj22, b);
-			a = obj22;
+			ProtoReader.NoteObject(obj22, reader);
+			instance = obj22;
 		}
-		return a;
+		return instance;
 	}
 
-	private static void Write(BuildingBoostTemplate a, ProtoWriter b)
+	private static void Write(BuildingBoostTemplate instance, ProtoWriter writer)
 	{
-		if (((object)a).GetType() != typeof(BuildingBoostTemplate))
+		if (((object)instance).GetType() != typeof(BuildingBoostTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BuildingBoostTemplate), ((object)a).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BuildingBoostTemplate), ((object)instance).GetType());
 		}
-		string text = a.id;
+		string text = instance.id;
 		if (text != null)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-			ProtoWriter.WriteString(text, b);
+			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+			ProtoWriter.WriteString(text, writer);
 		}
-		float num = a.resourceProductionPerSec;
+		float num = instance.resourceProductionPerSec;
 		if (num != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num, writer);
 		}
-		float num2 = a.resourceStorage;
+		float num2 = instance.resourceStorage;
 		if (num2 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num2, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num2, writer);
 		}
 		// HP and the combat values default to 0 and are omitted at 0; these are boost amounts, so
 		// 0 reads back as no change.
-		float num3 = a.HP;
+		float num3 = instance.HP;
 		if (num3 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num3, b);
+			ProtoWriter.WriteFieldHeader(4, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num3, writer);
 		}
-		float num4 = a.damagePerHit;
+		float num4 = instance.damagePerHit;
 		if (num4 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num4, b);
+			ProtoWriter.WriteFieldHeader(5, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num4, writer);
 		}
-		float num5 = a.secondsPerAttack;
+		float num5 = instance.secondsPerAttack;
 		if (num5 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num5, b);
+			ProtoWriter.WriteFieldHeader(6, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num5, writer);
 		}
-		float num6 = a.attackRangeTiles;
+		float num6 = instance.attackRangeTiles;
 		if (num6 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num6, b);
+			ProtoWriter.WriteFieldHeader(7, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num6, writer);
 		}
-		float num7 = a.minAttackRangeTiles;
+		float num7 = instance.minAttackRangeTiles;
 		if (num7 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num7, b);
+			ProtoWriter.WriteFieldHeader(8, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num7, writer);
 		}
-		float num8 = a.splashDamageTiles;
+		float num8 = instance.splashDamageTiles;
 		if (num8 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num8, b);
+			ProtoWriter.WriteFieldHeader(9, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num8, writer);
 		}
-		float num9 = a.knockbackForce;
+		float num9 = instance.knockbackForce;
 		if (num9 != 0f)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Fixed32, b);
-			ProtoWriter.WriteSingle(num9, b);
+			ProtoWriter.WriteFieldHeader(10, WireType.Fixed32, writer);
+			ProtoWriter.WriteSingle(num9, writer);
 		}
-		string text2 = a.boostDescKey;
+		string text2 = instance.boostDescKey;
 		if (text2 != null && text2 != "")
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.String, b);
-			ProtoWriter.WriteString(text2, b);
+			ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
+			ProtoWriter.WriteString(text2, writer);
 		}
-		string text3 = a.boostIcon;
+		string text3 = instance.boostIcon;
 		if (text3 != null && text3 != "")
 		{
-			ProtoWriter.WriteFieldHeader(12, WireType.String, b);
-			ProtoWriter.WriteString(text3, b);
+			ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+			ProtoWriter.WriteString(text3, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 }
