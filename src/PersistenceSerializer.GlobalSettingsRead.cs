@@ -7,13 +7,12 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
     /// The result is never null, even for an empty message.
     /// </summary>
     private static global::com.torvinex.panda.proto.GlobalSettings Read(global::com.torvinex.panda.proto.GlobalSettings instance, global::ProtoBuf.ProtoReader source) {
-        // Despite the name, this holds the field number only. The wire type stays on the reader.
-        int nextTag;
+        int fieldNumber;
         // ReadFieldHeader returns the field number of the next field, or 0 once the message ends.
         // Field numbers start at 1, so the > 0 test separates the two. Fields may come in any
         // order, because the switch picks the case by number and not by position.
-        while ((nextTag = source.ReadFieldHeader()) > 0) {
-            switch (nextTag)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+            switch (fieldNumber)
             {
             // Known fields start at 2. A field 1 goes to the default branch and ends up in
             // extension data.
@@ -1106,11 +1105,11 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                var tmpFeaturesEnabled = instance.featuresEnabled;
-                if (tmpFeaturesEnabled == null) tmpFeaturesEnabled = instance.featuresEnabled = new global::System.Collections.Generic.List<string>();
+                var featuresEnabled = instance.featuresEnabled;
+                if (featuresEnabled == null) featuresEnabled = instance.featuresEnabled = new global::System.Collections.Generic.List<string>();
                 // Captured before the first ReadString because TryReadFieldHeader compares each
                 // following header against this number.
-                var itemFeaturesEnabled = source.FieldNumber;
+                var featuresEnabledField = source.FieldNumber;
                 // The header of the first entry was already consumed by the outer loop, so the
                 // body runs once before any test. TryReadFieldHeader moves on only when the next
                 // header has the same field number. Any other header is left in place for
@@ -1118,7 +1117,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                 // give two strings in this pass, and then 147 is handled by its own case. A 146
                 // that arrives later, with other fields in between, enters this case again. An
                 // empty string is added as an entry like any other.
-                do { tmpFeaturesEnabled.Add(source.ReadString()); } while (source.TryReadFieldHeader(itemFeaturesEnabled));
+                do { featuresEnabled.Add(source.ReadString()); } while (source.TryReadFieldHeader(featuresEnabledField));
                 continue;
             case 147:
                 if ((object)instance == null) {

@@ -116,11 +116,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeClanTO(), reader);
                     }
-                    string clanId1;
-                    if ((clanId1 = reader.ReadString()) != null)
+                    string clanId;
+                    if ((clanId = reader.ReadString()) != null)
                     {
-                        global::com.torvinex.panda.proto.TerritoryNodeClanTO local = obj;
-                        local.clanId = clanId1;
+                        obj.clanId = clanId;
                     }
                     continue;
                 case 2:
@@ -302,11 +301,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeTemplate(), reader);
                     }
-                    string id1;
-                    if ((id1 = reader.ReadString()) != null)
+                    string id;
+                    if ((id = reader.ReadString()) != null)
                     {
-                        global::com.torvinex.panda.proto.TerritoryNodeTemplate local = obj;
-                        local.id = id1;
+                        obj.id = id;
                     }
                     continue;
                 case 2:
@@ -314,11 +312,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeTemplate(), reader);
                     }
-                    string territoryMapId1;
-                    if ((territoryMapId1 = reader.ReadString()) != null)
+                    string territoryMapId;
+                    if ((territoryMapId = reader.ReadString()) != null)
                     {
-                        global::com.torvinex.panda.proto.TerritoryNodeTemplate local = obj;
-                        local.territoryMapId = territoryMapId1;
+                        obj.territoryMapId = territoryMapId;
                     }
                     continue;
                 case 3:
@@ -404,11 +401,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeTemplate(), reader);
                     }
-                    string name1;
-                    if ((name1 = reader.ReadString()) != null)
+                    string name;
+                    if ((name = reader.ReadString()) != null)
                     {
-                        global::com.torvinex.panda.proto.TerritoryNodeTemplate local = obj;
-                        local.name = name1;
+                        obj.name = name;
                     }
                     continue;
                 case 9:
@@ -507,8 +503,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     string nodeId;
                     if ((nodeId = reader.ReadString()) != null)
                     {
-                        global::com.torvinex.panda.proto.TerritoryNodeTO local = obj;
-                        local.nodeId = nodeId;
+                        obj.nodeId = nodeId;
                     }
                     continue;
                 case 2:
@@ -536,11 +531,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeTO(), reader);
                     }
-                    string ownedClanId1;
-                    if ((ownedClanId1 = reader.ReadString()) != null)
+                    string ownedClanId;
+                    if ((ownedClanId = reader.ReadString()) != null)
                     {
-                        global::com.torvinex.panda.proto.TerritoryNodeTO local = obj;
-                        local.ownedClanId = ownedClanId1;
+                        obj.ownedClanId = ownedClanId;
                     }
                     continue;
                 default:
@@ -673,11 +667,10 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryWarFinishedClanResultTO(), reader);
                     }
-                    string clanId1;
-                    if ((clanId1 = reader.ReadString()) != null)
+                    string clanId;
+                    if ((clanId = reader.ReadString()) != null)
                     {
-                        global::com.torvinex.panda.proto.TerritoryWarFinishedClanResultTO local = obj;
-                        local.clanId = clanId1;
+                        obj.clanId = clanId;
                     }
                     continue;
                 case 2:

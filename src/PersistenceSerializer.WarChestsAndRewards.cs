@@ -91,46 +91,46 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
             // The object is created lazily on the first field so that an empty message still
             // yields an instance (see the fallback after the loop), and NoteObject registers it
             // with the reader before any nested data refers back to it.
-            case 1: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string id_0_1 = reader.ReadString();
+            case 1: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string id = reader.ReadString();
               // A null string leaves the current value in place rather than clearing it, so
               // merging into an existing object keeps fields the stream does not carry.
-              if (id_0_1 != null)
-              { obj.id = id_0_1; continue; }
+              if (id != null)
+              { obj.id = id; continue; }
               continue;
-            case 2: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string nameKey_0_2 = reader.ReadString();
-              if (nameKey_0_2 != null)
-              { obj.nameKey = nameKey_0_2; continue; }
+            case 2: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string nameKey = reader.ReadString();
+              if (nameKey != null)
+              { obj.nameKey = nameKey; continue; }
               continue;
-            case 3: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string spriteName_0_3 = reader.ReadString();
-              if (spriteName_0_3 != null)
-              { obj.spriteName = spriteName_0_3; continue; }
+            case 3: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string spriteName = reader.ReadString();
+              if (spriteName != null)
+              { obj.spriteName = spriteName; continue; }
               continue;
-            case 4: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string descKey_0_4 = reader.ReadString();
-              if (descKey_0_4 != null)
-              { obj.descKey = descKey_0_4; continue; }
+            case 4: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string descKey = reader.ReadString();
+              if (descKey != null)
+              { obj.descKey = descKey; continue; }
               continue;
             case 5: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.hideInShop = reader.ReadInt32(); continue;
-            case 6: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string actionData_0_6 = reader.ReadString();
-              if (actionData_0_6 != null)
-              { obj.actionData = actionData_0_6; continue; }
+            case 6: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string actionData = reader.ReadString();
+              if (actionData != null)
+              { obj.actionData = actionData; continue; }
               continue;
-            case 7: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string rewardResource_0_7 = reader.ReadString();
-              if (rewardResource_0_7 != null)
-              { obj.rewardResource = rewardResource_0_7; continue; }
+            case 7: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string rewardResource = reader.ReadString();
+              if (rewardResource != null)
+              { obj.rewardResource = rewardResource; continue; }
               continue;
             case 8: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.rewardAmount = reader.ReadInt32(); continue;
             case 9: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.sortOrder = reader.ReadInt32(); continue;
-            case 10: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string action_0_10 = reader.ReadString();
-              if (action_0_10 != null)
-              { obj.action = action_0_10; continue; }
+            case 10: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string action = reader.ReadString();
+              if (action != null)
+              { obj.action = action; continue; }
               continue;
-            case 11: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string repeatability_0_11 = reader.ReadString();
-              if (repeatability_0_11 != null)
-              { obj.repeatability = repeatability_0_11; continue; }
+            case 11: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string repeatability = reader.ReadString();
+              if (repeatability != null)
+              { obj.repeatability = repeatability; continue; }
               continue;
-            case 12: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string buttonKey_0_12 = reader.ReadString();
-              if (buttonKey_0_12 != null)
-              { obj.buttonKey = buttonKey_0_12; continue; }
+            case 12: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string buttonKey = reader.ReadString();
+              if (buttonKey != null)
+              { obj.buttonKey = buttonKey; continue; }
               continue;
             case 13: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.abGroup = reader.ReadInt32(); continue;
             // Field numbers not listed above are stored as extension data on the object, so they
@@ -228,9 +228,9 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       {
         switch (fieldHeader)
         {
-          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string id_0_1 = reader.ReadString();
-            if (id_0_1 != null)
-            { obj.id = id_0_1; continue; }
+          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string id = reader.ReadString();
+            if (id != null)
+            { obj.id = id; continue; }
             continue;
           case 2: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.playerHasLessThan = reader.ReadInt32(); continue;
           case 3: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.option1 = reader.ReadInt32(); continue;
@@ -401,20 +401,20 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       {
         switch (fieldHeader)
         {
-          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string clide_0_1 = reader.ReadString();
-            if (clide_0_1 != null)
-            { obj.clide = clide_0_1; continue; }
+          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string clide = reader.ReadString();
+            if (clide != null)
+            { obj.clide = clide; continue; }
             continue;
-          case 2: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string timeSequenceId_0_2 = reader.ReadString();
-            if (timeSequenceId_0_2 != null)
-            { obj.timeSequenceId = timeSequenceId_0_2; continue; }
+          case 2: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string timeSequenceId = reader.ReadString();
+            if (timeSequenceId != null)
+            { obj.timeSequenceId = timeSequenceId; continue; }
             continue;
           // The existing reward, if any, is passed in so the nested reader merges into it; a
           // second occurrence of field 3 updates the same ResourceTO rather than starting over.
-          case 3: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } com.torvinex.panda.proto.ResourceTO reward_0_3 = obj.reward;
+          case 3: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } com.torvinex.panda.proto.ResourceTO reward = obj.reward;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Nested messages are length-delimited and read between StartSubItem and EndSubItem.
-            com.torvinex.panda.proto.ResourceTO resourceTo = PersistenceSerializer.Read(reward_0_3, reader);
+            com.torvinex.panda.proto.ResourceTO resourceTo = PersistenceSerializer.Read(reward, reader);
             ProtoBuf.ProtoReader.EndSubItem(token, reader);
             if (resourceTo != null)
             { obj.reward = resourceTo; continue; }
