@@ -502,7 +502,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.ProtoReader.NoteObject(obj1 = new com.torvinex.panda.proto.BuildingResourceTO(), source);
                         value = obj1;
                     }
-                    com.torvinex.panda.proto.BuildingResourceTO buildingResourceTo = value;
                     // The existing resource is passed in as the seed, so fields read here merge
                     // into it instead of replacing the whole object.
                     com.torvinex.panda.proto.ResourceTO resourceTo1 = value.resource;
@@ -512,7 +511,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
                     // The resource is only assigned when the read produced something, so an
                     // existing reference is not overwritten with null.
                     if (resourceTo2 != null)
-                        buildingResourceTo.resource = resourceTo2;
+                        value.resource = resourceTo2;
                     continue;
                 }
                 case 5:

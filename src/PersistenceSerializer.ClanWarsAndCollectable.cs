@@ -29,13 +29,12 @@ using System.Collections.Generic;
                                 // exists. The registration must come before any field is assigned.
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             // A null result is not assigned, so the previous id stays in place. An
                             // empty string is assigned, because it is not null.
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.id = value;
+                                instance.id = value;
                             }
 
                             break;
@@ -83,11 +82,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarRewardV2Template();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.resourceType = value;
+                                instance.resourceType = value;
                             }
 
                             break;
@@ -256,11 +254,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarRivalTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.clanId = value;
+                                instance.clanId = value;
                             }
 
                             break;
@@ -305,7 +302,6 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarRivalTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             // The current clanFlagSetting is passed in rather than null, so its
                             // Read receives the existing object. The list elements below always
                             // start from null.
@@ -317,7 +313,7 @@ using System.Collections.Generic;
                                 if (value != null)
                                 {
                                     // A null result leaves the existing clanFlagSetting untouched.
-                                    obj.clanFlagSetting = value;
+                                    instance.clanFlagSetting = value;
                                 }
                             }
 
@@ -341,11 +337,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarRivalTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.clanName = value;
+                                instance.clanName = value;
                             }
 
                             break;
@@ -387,7 +382,6 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarRivalTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var element = instance.chestInWar;
                             var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                             var value = global::PersistenceSerializer.Read(element, reader);
@@ -395,7 +389,7 @@ using System.Collections.Generic;
                             {
                                 if (value != null)
                                 {
-                                    obj.chestInWar = value;
+                                    instance.chestInWar = value;
                                 }
                             }
 
@@ -408,11 +402,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarRivalTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.lastPointsUpdateTime = value;
+                                instance.lastPointsUpdateTime = value;
                             }
 
                             break;
@@ -662,7 +655,6 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             // The status starts at the enum's default and is replaced by the
                             // switch. An unknown number throws before anything is assigned.
                             var value = default(global::com.torvinex.panda.proto.ClanWarStatusTO);
@@ -677,7 +669,7 @@ using System.Collections.Generic;
                             }
                             // The status is only assigned after a successful mapping. An exception
                             // above therefore leaves the old clanwarStatus untouched.
-                            obj.clanwarStatus = value;
+                            instance.clanwarStatus = value;
                             break;
                         }
                     case 5:
@@ -698,11 +690,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.warId = value;
+                                instance.warId = value;
                             }
 
                             break;
@@ -714,11 +705,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.ClanWarTO();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.territoryWarTemplateId = value;
+                                instance.territoryWarTemplateId = value;
                             }
 
                             break;
@@ -904,11 +894,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.Collectable();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.id = value;
+                                instance.id = value;
                             }
 
                             break;
@@ -920,11 +909,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.Collectable();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.group = value;
+                                instance.group = value;
                             }
 
                             break;
@@ -960,11 +948,10 @@ using System.Collections.Generic;
                                 instance = new global::com.torvinex.panda.proto.Collectable();
                                 global::ProtoBuf.ProtoReader.NoteObject(instance, reader);
                             }
-                            var obj = instance;
                             var value = reader.ReadString();
                             if (value != null)
                             {
-                                obj.sprite = value;
+                                instance.sprite = value;
                             }
 
                             break;

@@ -108,13 +108,12 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanTournamentTemplate, reader);
 					obj = clanTournamentTemplate;
 				}
-				com.torvinex.panda.proto.ClanTournamentTemplate clanTournamentTemplate2 = obj;
 				string text = reader.ReadString();
 				// A null string leaves the current id untouched, so a merge keeps the value
 				// already held.
 				if (text != null)
 				{
-					clanTournamentTemplate2.id = text;
+					obj.id = text;
 				}
 			}
 			else if (fieldNumber == 2)
@@ -147,11 +146,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanTournamentTemplate5, reader);
 					obj = clanTournamentTemplate5;
 				}
-				com.torvinex.panda.proto.ClanTournamentTemplate clanTournamentTemplate6 = obj;
 				string text2 = reader.ReadString();
 				if (text2 != null)
 				{
-					clanTournamentTemplate6.trackedAveId = text2;
+					obj.trackedAveId = text2;
 				}
 			}
 			else if (fieldNumber == 5)
@@ -162,11 +160,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanTournamentTemplate7, reader);
 					obj = clanTournamentTemplate7;
 				}
-				com.torvinex.panda.proto.ClanTournamentTemplate clanTournamentTemplate8 = obj;
 				string text3 = reader.ReadString();
 				if (text3 != null)
 				{
-					clanTournamentTemplate8.nameKey = text3;
+					obj.nameKey = text3;
 				}
 			}
 			else if (fieldNumber == 6)
@@ -177,11 +174,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanTournamentTemplate9, reader);
 					obj = clanTournamentTemplate9;
 				}
-				com.torvinex.panda.proto.ClanTournamentTemplate clanTournamentTemplate10 = obj;
 				string text4 = reader.ReadString();
 				if (text4 != null)
 				{
-					clanTournamentTemplate10.descKey = text4;
+					obj.descKey = text4;
 				}
 			}
 			else if (fieldNumber == 7)
@@ -192,11 +188,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanTournamentTemplate11, reader);
 					obj = clanTournamentTemplate11;
 				}
-				com.torvinex.panda.proto.ClanTournamentTemplate clanTournamentTemplate12 = obj;
 				string text5 = reader.ReadString();
 				if (text5 != null)
 				{
-					clanTournamentTemplate12.sideImage = text5;
+					obj.sideImage = text5;
 				}
 			}
 			else if (fieldNumber == 8)
@@ -207,11 +202,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanTournamentTemplate13, reader);
 					obj = clanTournamentTemplate13;
 				}
-				com.torvinex.panda.proto.ClanTournamentTemplate clanTournamentTemplate14 = obj;
 				string text6 = reader.ReadString();
 				if (text6 != null)
 				{
-					clanTournamentTemplate14.tournamentType = text6;
+					obj.tournamentType = text6;
 				}
 			}
 			else
@@ -298,12 +292,11 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanTrophyChangeNotificationTO, reader);
 					obj = clanTrophyChangeNotificationTO;
 				}
-				com.torvinex.panda.proto.ClanTrophyChangeNotificationTO clanTrophyChangeNotificationTO2 = obj;
 				string text = reader.ReadString();
 				// A null string keeps the current clanId, as in the other readers.
 				if (text != null)
 				{
-					clanTrophyChangeNotificationTO2.clanId = text;
+					obj.clanId = text;
 				}
 			}
 			else if (fieldNumber == 2)
@@ -506,11 +499,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarDeclaredTO, reader);
 					obj = clanWarDeclaredTO;
 				}
-				com.torvinex.panda.proto.ClanWarDeclaredTO clanWarDeclaredTO2 = obj;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					clanWarDeclaredTO2.initiatorClide = text;
+					obj.initiatorClide = text;
 				}
 			}
 			else if (fieldNumber == 2)
@@ -521,11 +513,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarDeclaredTO3, reader);
 					obj = clanWarDeclaredTO3;
 				}
-				com.torvinex.panda.proto.ClanWarDeclaredTO clanWarDeclaredTO4 = obj;
 				string text2 = reader.ReadString();
 				if (text2 != null)
 				{
-					clanWarDeclaredTO4.initiatorName = text2;
+					obj.initiatorName = text2;
 				}
 			}
 			else if (fieldNumber == 3)
@@ -546,7 +537,6 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarDeclaredTO6, reader);
 					obj = clanWarDeclaredTO6;
 				}
-				com.torvinex.panda.proto.ClanWarDeclaredTO clanWarDeclaredTO7 = obj;
 				// Only 0, 1 and 2 are accepted for the declare type; any other number throws.
 				int num = reader.ReadInt32();
 				if (num != 0)
@@ -571,7 +561,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				{
 					value = (com.torvinex.panda.proto.DeclareTypeTO)0;
 				}
-				clanWarDeclaredTO7.declareType = value;
+				obj.declareType = value;
 			}
 			else
 			{
@@ -658,7 +648,6 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarFinishedTO, reader);
 					obj = clanWarFinishedTO;
 				}
-				com.torvinex.panda.proto.ClanWarFinishedTO clanWarFinishedTO2 = obj;
 				// The current resourceReward is passed to Read, so an incoming sub-message merges
 				// into the existing reward instead of replacing it.
 				com.torvinex.panda.proto.ResourceTO resourceTO = obj.resourceReward;
@@ -669,7 +658,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				// for an empty sub-message, so an empty field 1 still yields a non-null reward.
 				if (resourceTO2 != null)
 				{
-					clanWarFinishedTO2.resourceReward = resourceTO2;
+					obj.resourceReward = resourceTO2;
 				}
 			}
 			else if (fieldNumber == 2)
@@ -680,7 +669,6 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarFinishedTO3, reader);
 					obj = clanWarFinishedTO3;
 				}
-				com.torvinex.panda.proto.ClanWarFinishedTO clanWarFinishedTO4 = obj;
 				com.torvinex.panda.proto.ClanWarTO clanWarTO = obj.clanwar;
 				SubItemToken val2 = ProtoReader.StartSubItem(reader);
 				// Same merge rule as resourceReward: the current clanwar is filled in place.
@@ -688,7 +676,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				ProtoReader.EndSubItem(val2, reader);
 				if (clanWarTO2 != null)
 				{
-					clanWarFinishedTO4.clanwar = clanWarTO2;
+					obj.clanwar = clanWarTO2;
 				}
 			}
 			else if (fieldNumber == 3)
@@ -699,14 +687,13 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarFinishedTO5, reader);
 					obj = clanWarFinishedTO5;
 				}
-				com.torvinex.panda.proto.ClanWarFinishedTO clanWarFinishedTO6 = obj;
 				com.torvinex.panda.proto.ResourceTO resourceTO3 = obj.topPlayersResourceReward;
 				SubItemToken val3 = ProtoReader.StartSubItem(reader);
 				com.torvinex.panda.proto.ResourceTO resourceTO4 = Read(resourceTO3, reader);
 				ProtoReader.EndSubItem(val3, reader);
 				if (resourceTO4 != null)
 				{
-					clanWarFinishedTO6.topPlayersResourceReward = resourceTO4;
+					obj.topPlayersResourceReward = resourceTO4;
 				}
 			}
 			else if (fieldNumber == 4)
@@ -788,11 +775,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarFlagChangeNotificationTO, reader);
 					obj = clanWarFlagChangeNotificationTO;
 				}
-				com.torvinex.panda.proto.ClanWarFlagChangeNotificationTO clanWarFlagChangeNotificationTO2 = obj;
 				string text = reader.ReadString();
 				if (text != null)
 				{
-					clanWarFlagChangeNotificationTO2.clanId = text;
+					obj.clanId = text;
 				}
 			}
 			else if (fieldNumber == 2)
@@ -803,7 +789,6 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(clanWarFlagChangeNotificationTO3, reader);
 					obj = clanWarFlagChangeNotificationTO3;
 				}
-				com.torvinex.panda.proto.ClanWarFlagChangeNotificationTO clanWarFlagChangeNotificationTO4 = obj;
 				// The current flagSetting is passed in so an incoming field 2 merges into it.
 				com.torvinex.panda.proto.ClanFlagSettingTO clanFlagSettingTO = obj.flagSetting;
 				SubItemToken val = ProtoReader.StartSubItem(reader);
@@ -811,7 +796,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				ProtoReader.EndSubItem(val, reader);
 				if (clanFlagSettingTO2 != null)
 				{
-					clanWarFlagChangeNotificationTO4.flagSetting = clanFlagSettingTO2;
+					obj.flagSetting = clanFlagSettingTO2;
 				}
 			}
 			else

@@ -746,7 +746,6 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 					global::ProtoBuf.ProtoReader.NoteObject(completeNodeAuditChange8, reader);
 					instance = completeNodeAuditChange8;
 				}
-				com.torvinex.panda.proto.CompleteNodeAuditChange completeNodeAuditChange9 = instance;
 				// The existing nodeProgress is passed in so that a second field-1 occurrence
 				// merges into the same object. This follows the protobuf rule that repeated
 				// occurrences of an embedded message are merged.
@@ -757,7 +756,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
 				// A null result keeps the nodeProgress that a already holds.
 				if (nodeProgress != null)
 				{
-					completeNodeAuditChange9.nodeProgress = nodeProgress;
+					instance.nodeProgress = nodeProgress;
 				}
 			}
 		}

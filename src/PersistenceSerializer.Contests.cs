@@ -48,12 +48,11 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contentDiff, source);
             instance = contentDiff;
           }
-          global::com.torvinex.panda.proto.ContentDiff contentDiff1 = instance;
           string str1 = source.ReadString();
           // A null from ReadString leaves the field at its current value instead of clearing it.
           if (str1 != null)
           {
-            contentDiff1.group = str1;
+            instance.group = str1;
             continue;
           }
           continue;
@@ -64,11 +63,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contentDiff, source);
             instance = contentDiff;
           }
-          global::com.torvinex.panda.proto.ContentDiff contentDiff2 = instance;
           string str2 = source.ReadString();
           if (str2 != null)
           {
-            contentDiff2.refId = str2;
+            instance.refId = str2;
             continue;
           }
           continue;
@@ -79,11 +77,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contentDiff, source);
             instance = contentDiff;
           }
-          global::com.torvinex.panda.proto.ContentDiff contentDiff3 = instance;
           string str3 = source.ReadString();
           if (str3 != null)
           {
-            contentDiff3.key = str3;
+            instance.key = str3;
             continue;
           }
           continue;
@@ -94,11 +91,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contentDiff, source);
             instance = contentDiff;
           }
-          global::com.torvinex.panda.proto.ContentDiff contentDiff4 = instance;
           string str4 = source.ReadString();
           if (str4 != null)
           {
-            contentDiff4.value = str4;
+            instance.value = str4;
             continue;
           }
           continue;
@@ -109,11 +105,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contentDiff, source);
             instance = contentDiff;
           }
-          global::com.torvinex.panda.proto.ContentDiff contentDiff5 = instance;
           string str5 = source.ReadString();
           if (str5 != null)
           {
-            contentDiff5.tags = str5;
+            instance.tags = str5;
             continue;
           }
           continue;
@@ -124,11 +119,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contentDiff, source);
             instance = contentDiff;
           }
-          global::com.torvinex.panda.proto.ContentDiff contentDiff6 = instance;
           string str6 = source.ReadString();
           if (str6 != null)
           {
-            contentDiff6.id = str6;
+            instance.id = str6;
             continue;
           }
           continue;
@@ -244,11 +238,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestResultTo, source);
             instance = contestResultTo;
           }
-          global::com.torvinex.panda.proto.ContestResultTO contestResultTo1 = instance;
           string str1 = source.ReadString();
           if (str1 != null)
           {
-            contestResultTo1.contestId = str1;
+            instance.contestId = str1;
             continue;
           }
           continue;
@@ -259,11 +252,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestResultTo, source);
             instance = contestResultTo;
           }
-          global::com.torvinex.panda.proto.ContestResultTO contestResultTo2 = instance;
           string str2 = source.ReadString();
           if (str2 != null)
           {
-            contestResultTo2.clanId = str2;
+            instance.clanId = str2;
             continue;
           }
           continue;
@@ -274,11 +266,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestResultTo, source);
             instance = contestResultTo;
           }
-          global::com.torvinex.panda.proto.ContestResultTO contestResultTo3 = instance;
           string str3 = source.ReadString();
           if (str3 != null)
           {
-            contestResultTo3.clanName = str3;
+            instance.clanName = str3;
             continue;
           }
           continue;
@@ -289,7 +280,6 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestResultTo, source);
             instance = contestResultTo;
           }
-          global::com.torvinex.panda.proto.ContestResultTO contestResultTo4 = instance;
           global::com.torvinex.panda.proto.ClanFlagSettingTO flag = instance.flag;
           // StartSubItem limits the nested read to the length prefix so the flag reader stops at
           // its own end. EndSubItem must follow to check and release that limit before the outer
@@ -302,7 +292,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           ProtoReader.EndSubItem(token, source);
           if (to != null)
           {
-            contestResultTo4.flag = to;
+            instance.flag = to;
             continue;
           }
           continue;
@@ -322,11 +312,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestResultTo, source);
             instance = contestResultTo;
           }
-          global::com.torvinex.panda.proto.ContestResultTO contestResultTo5 = instance;
           string str4 = source.ReadString();
           if (str4 != null)
           {
-            contestResultTo5.clide = str4;
+            instance.clide = str4;
             continue;
           }
           continue;
@@ -337,11 +326,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestResultTo, source);
             instance = contestResultTo;
           }
-          global::com.torvinex.panda.proto.ContestResultTO contestResultTo6 = instance;
           string str5 = source.ReadString();
           if (str5 != null)
           {
-            contestResultTo6.playerName = str5;
+            instance.playerName = str5;
             continue;
           }
           continue;
@@ -482,11 +470,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate1 = instance;
           string str1 = source.ReadString();
           if (str1 != null)
           {
-            contestRewardTemplate1.id = str1;
+            instance.id = str1;
             continue;
           }
           continue;
@@ -497,11 +484,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate2 = instance;
           string str2 = source.ReadString();
           if (str2 != null)
           {
-            contestRewardTemplate2.rewardType = str2;
+            instance.rewardType = str2;
             continue;
           }
           continue;
@@ -521,11 +507,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate3 = instance;
           string str3 = source.ReadString();
           if (str3 != null)
           {
-            contestRewardTemplate3.rewardObject = str3;
+            instance.rewardObject = str3;
             continue;
           }
           continue;
@@ -536,11 +521,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate4 = instance;
           string str4 = source.ReadString();
           if (str4 != null)
           {
-            contestRewardTemplate4.contestId = str4;
+            instance.contestId = str4;
             continue;
           }
           continue;
@@ -551,11 +535,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate5 = instance;
           string str5 = source.ReadString();
           if (str5 != null)
           {
-            contestRewardTemplate5.baseSprite = str5;
+            instance.baseSprite = str5;
             continue;
           }
           continue;
@@ -566,11 +549,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate6 = instance;
           string str6 = source.ReadString();
           if (str6 != null)
           {
-            contestRewardTemplate6.rewardNameKey = str6;
+            instance.rewardNameKey = str6;
             continue;
           }
           continue;
@@ -581,11 +563,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate7 = instance;
           string str7 = source.ReadString();
           if (str7 != null)
           {
-            contestRewardTemplate7.rewardDescKey = str7;
+            instance.rewardDescKey = str7;
             continue;
           }
           continue;
@@ -596,11 +577,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate8 = instance;
           string str8 = source.ReadString();
           if (str8 != null)
           {
-            contestRewardTemplate8.rewardImage = str8;
+            instance.rewardImage = str8;
             continue;
           }
           continue;
@@ -629,11 +609,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
             ProtoReader.NoteObject((object) contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate9 = instance;
           string str9 = source.ReadString();
           if (str9 != null)
           {
-            contestRewardTemplate9.leaderboardPositionRange = str9;
+            instance.leaderboardPositionRange = str9;
             continue;
           }
           continue;

@@ -432,21 +432,18 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                // objA58 is the same reference as instance.
-                global::com.torvinex.panda.proto.GlobalSettings objA58 = instance;
                 var valueFakePvpNode = source.ReadString();
                 // A null from ReadString leaves the previous fakePvpNode in place, while an empty
                 // string is stored. The other string fields below follow the same rule.
-                if (valueFakePvpNode != null) objA58.fakePvpNode = valueFakePvpNode;
+                if (valueFakePvpNode != null) instance.fakePvpNode = valueFakePvpNode;
                 continue;
             case 59:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA59 = instance;
                 var valueBuyResourceTiers = source.ReadString();
-                if (valueBuyResourceTiers != null) objA59.buyResourceTiers = valueBuyResourceTiers;
+                if (valueBuyResourceTiers != null) instance.buyResourceTiers = valueBuyResourceTiers;
                 continue;
             case 60:
                 if ((object)instance == null) {
@@ -488,18 +485,16 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA65 = instance;
                 var valueSiegeTroops = source.ReadString();
-                if (valueSiegeTroops != null) objA65.siegeTroops = valueSiegeTroops;
+                if (valueSiegeTroops != null) instance.siegeTroops = valueSiegeTroops;
                 continue;
             case 66:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA66 = instance;
                 var valueSiegeBuildingTroops = source.ReadString();
-                if (valueSiegeBuildingTroops != null) objA66.siegeBuildingTroops = valueSiegeBuildingTroops;
+                if (valueSiegeBuildingTroops != null) instance.siegeBuildingTroops = valueSiegeBuildingTroops;
                 continue;
             case 67:
                 if ((object)instance == null) {
@@ -529,9 +524,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA70 = instance;
                 var valueSiegeBuff = source.ReadString();
-                if (valueSiegeBuff != null) objA70.siegeBuff = valueSiegeBuff;
+                if (valueSiegeBuff != null) instance.siegeBuff = valueSiegeBuff;
                 continue;
             case 71:
                 if ((object)instance == null) {
@@ -612,36 +606,32 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA81 = instance;
                 var valueFaqLink = source.ReadString();
-                if (valueFaqLink != null) objA81.faqLink = valueFaqLink;
+                if (valueFaqLink != null) instance.faqLink = valueFaqLink;
                 continue;
             case 82:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA82 = instance;
                 var valueSupportEmail = source.ReadString();
-                if (valueSupportEmail != null) objA82.supportEmail = valueSupportEmail;
+                if (valueSupportEmail != null) instance.supportEmail = valueSupportEmail;
                 continue;
             case 83:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA83 = instance;
                 var valueBattleContentVersion = source.ReadString();
-                if (valueBattleContentVersion != null) objA83.battleContentVersion = valueBattleContentVersion;
+                if (valueBattleContentVersion != null) instance.battleContentVersion = valueBattleContentVersion;
                 continue;
             case 84:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA84 = instance;
                 var valueForumFeedbackLink = source.ReadString();
-                if (valueForumFeedbackLink != null) objA84.forumFeedbackLink = valueForumFeedbackLink;
+                if (valueForumFeedbackLink != null) instance.forumFeedbackLink = valueForumFeedbackLink;
                 continue;
             case 85:
                 if ((object)instance == null) {
@@ -769,9 +759,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA102 = instance;
                 var valueRequiredBuildingForAlliance = source.ReadString();
-                if (valueRequiredBuildingForAlliance != null) objA102.requiredBuildingForAlliance = valueRequiredBuildingForAlliance;
+                if (valueRequiredBuildingForAlliance != null) instance.requiredBuildingForAlliance = valueRequiredBuildingForAlliance;
                 continue;
             case 103:
                 if ((object)instance == null) {
@@ -834,36 +823,32 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA111 = instance;
                 var valuePhoneWorldZoomRange = source.ReadString();
-                if (valuePhoneWorldZoomRange != null) objA111.phoneWorldZoomRange = valuePhoneWorldZoomRange;
+                if (valuePhoneWorldZoomRange != null) instance.phoneWorldZoomRange = valuePhoneWorldZoomRange;
                 continue;
             case 112:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA112 = instance;
                 var valueTabletWorldZoomRange = source.ReadString();
-                if (valueTabletWorldZoomRange != null) objA112.tabletWorldZoomRange = valueTabletWorldZoomRange;
+                if (valueTabletWorldZoomRange != null) instance.tabletWorldZoomRange = valueTabletWorldZoomRange;
                 continue;
             case 113:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA113 = instance;
                 var valueLowPerformanceDevices = source.ReadString();
-                if (valueLowPerformanceDevices != null) objA113.lowPerformanceDevices = valueLowPerformanceDevices;
+                if (valueLowPerformanceDevices != null) instance.lowPerformanceDevices = valueLowPerformanceDevices;
                 continue;
             case 114:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA114 = instance;
                 var valueTextBuggedDevices = source.ReadString();
-                if (valueTextBuggedDevices != null) objA114.textBuggedDevices = valueTextBuggedDevices;
+                if (valueTextBuggedDevices != null) instance.textBuggedDevices = valueTextBuggedDevices;
                 continue;
             case 115:
                 if ((object)instance == null) {
@@ -877,18 +862,16 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA116 = instance;
                 var valueLowMemoryDevices = source.ReadString();
-                if (valueLowMemoryDevices != null) objA116.lowMemoryDevices = valueLowMemoryDevices;
+                if (valueLowMemoryDevices != null) instance.lowMemoryDevices = valueLowMemoryDevices;
                 continue;
             case 117:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA117 = instance;
                 var valueWarPointGainPercentages = source.ReadString();
-                if (valueWarPointGainPercentages != null) objA117.warPointGainPercentages = valueWarPointGainPercentages;
+                if (valueWarPointGainPercentages != null) instance.warPointGainPercentages = valueWarPointGainPercentages;
                 continue;
             case 118:
                 if ((object)instance == null) {
@@ -951,9 +934,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA126 = instance;
                 var valueAdvancedPlayerRequirement = source.ReadString();
-                if (valueAdvancedPlayerRequirement != null) objA126.advancedPlayerRequirement = valueAdvancedPlayerRequirement;
+                if (valueAdvancedPlayerRequirement != null) instance.advancedPlayerRequirement = valueAdvancedPlayerRequirement;
                 continue;
             case 127:
                 if ((object)instance == null) {
@@ -974,9 +956,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA129 = instance;
                 var valueIgnoredErrorCodes = source.ReadString();
-                if (valueIgnoredErrorCodes != null) objA129.ignoredErrorCodes = valueIgnoredErrorCodes;
+                if (valueIgnoredErrorCodes != null) instance.ignoredErrorCodes = valueIgnoredErrorCodes;
                 continue;
             case 130:
                 if ((object)instance == null) {
@@ -1041,9 +1022,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA138 = instance;
                 var valueSplitTestLocalNotifications = source.ReadString();
-                if (valueSplitTestLocalNotifications != null) objA138.splitTestLocalNotifications = valueSplitTestLocalNotifications;
+                if (valueSplitTestLocalNotifications != null) instance.splitTestLocalNotifications = valueSplitTestLocalNotifications;
                 continue;
             case 139:
                 if ((object)instance == null) {
@@ -1066,9 +1046,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA141 = instance;
                 var valueAllianceMemberActivitySteps = source.ReadString();
-                if (valueAllianceMemberActivitySteps != null) objA141.allianceMemberActivitySteps = valueAllianceMemberActivitySteps;
+                if (valueAllianceMemberActivitySteps != null) instance.allianceMemberActivitySteps = valueAllianceMemberActivitySteps;
                 continue;
             case 142:
                 if ((object)instance == null) {
@@ -1131,9 +1110,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA148 = instance;
                 var valueLogstashChannels = source.ReadString();
-                if (valueLogstashChannels != null) objA148.logstashChannels = valueLogstashChannels;
+                if (valueLogstashChannels != null) instance.logstashChannels = valueLogstashChannels;
                 continue;
             case 149:
                 if ((object)instance == null) {
@@ -1154,9 +1132,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA151 = instance;
                 var valueSupportEmailJp = source.ReadString();
-                if (valueSupportEmailJp != null) objA151.supportEmailJp = valueSupportEmailJp;
+                if (valueSupportEmailJp != null) instance.supportEmailJp = valueSupportEmailJp;
                 continue;
             case 152:
                 if ((object)instance == null) {
@@ -1177,18 +1154,16 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA154 = instance;
                 var valueSolidRewardImage = source.ReadString();
-                if (valueSolidRewardImage != null) objA154.solidRewardImage = valueSolidRewardImage;
+                if (valueSolidRewardImage != null) instance.solidRewardImage = valueSolidRewardImage;
                 continue;
             case 155:
                 if ((object)instance == null) {
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA155 = instance;
                 var valueLiquidRewardImage = source.ReadString();
-                if (valueLiquidRewardImage != null) objA155.liquidRewardImage = valueLiquidRewardImage;
+                if (valueLiquidRewardImage != null) instance.liquidRewardImage = valueLiquidRewardImage;
                 continue;
             case 156:
                 if ((object)instance == null) {
@@ -1209,9 +1184,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA158 = instance;
                 var valueActiveTerritoryWarTemplateId = source.ReadString();
-                if (valueActiveTerritoryWarTemplateId != null) objA158.activeTerritoryWarTemplateId = valueActiveTerritoryWarTemplateId;
+                if (valueActiveTerritoryWarTemplateId != null) instance.activeTerritoryWarTemplateId = valueActiveTerritoryWarTemplateId;
                 continue;
             case 159:
                 if ((object)instance == null) {
@@ -1273,9 +1247,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA166 = instance;
                 var valueDeepLinkValidMacros = source.ReadString();
-                if (valueDeepLinkValidMacros != null) objA166.deepLinkValidMacros = valueDeepLinkValidMacros;
+                if (valueDeepLinkValidMacros != null) instance.deepLinkValidMacros = valueDeepLinkValidMacros;
                 continue;
             case 167:
                 if ((object)instance == null) {
@@ -1348,9 +1321,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                 }
                 // Unlike the other AB group fields, which are Int32, newsFeedABGroup arrives as a
                 // string. The two kinds cannot be compared as numbers.
-                global::com.torvinex.panda.proto.GlobalSettings objA176 = instance;
                 var valueNewsFeedABGroup = source.ReadString();
-                if (valueNewsFeedABGroup != null) objA176.newsFeedABGroup = valueNewsFeedABGroup;
+                if (valueNewsFeedABGroup != null) instance.newsFeedABGroup = valueNewsFeedABGroup;
                 continue;
             case 177:
                 if ((object)instance == null) {
@@ -1415,9 +1387,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA185 = instance;
                 var valueUnityAdsIos = source.ReadString();
-                if (valueUnityAdsIos != null) objA185.unityAdsIos = valueUnityAdsIos;
+                if (valueUnityAdsIos != null) instance.unityAdsIos = valueUnityAdsIos;
                 continue;
             // This is the highest field number with a case. Any higher number is kept as extension
             // data.
@@ -1426,9 +1397,8 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
                     instance = new global::com.torvinex.panda.proto.GlobalSettings();
                     global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                 }
-                global::com.torvinex.panda.proto.GlobalSettings objA186 = instance;
                 var valueUnityAdsAndroid = source.ReadString();
-                if (valueUnityAdsAndroid != null) objA186.unityAdsAndroid = valueUnityAdsAndroid;
+                if (valueUnityAdsAndroid != null) instance.unityAdsAndroid = valueUnityAdsAndroid;
                 continue;
             default:
                 if ((object)instance == null) {

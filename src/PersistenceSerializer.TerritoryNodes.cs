@@ -769,7 +769,6 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO(), reader);
                     }
-                    global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO rewardTarget = obj;
                     global::com.torvinex.panda.proto.ResourceTO currentResourceReward = obj.resourceReward;
                     // The current resourceReward is handed to Read, and the result is stored only
                     // when it is non-null, so this field never clears an existing value to null.
@@ -778,7 +777,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     ProtoReader.EndSubItem(token, reader);
                     if (resourceReward != null)
                     {
-                        rewardTarget.resourceReward = resourceReward;
+                        obj.resourceReward = resourceReward;
                     }
                     continue;
                 case 2:
@@ -786,14 +785,13 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO(), reader);
                     }
-                    global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO clanWarTarget = obj;
                     global::com.torvinex.panda.proto.ClanWarTO currentClanWar = obj.clanWar;
                     token = ProtoReader.StartSubItem(reader);
                     global::com.torvinex.panda.proto.ClanWarTO clanWar = Read(currentClanWar, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (clanWar != null)
                     {
-                        clanWarTarget.clanWar = clanWar;
+                        obj.clanWar = clanWar;
                     }
                     continue;
                 case 3:
@@ -801,14 +799,13 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO(), reader);
                     }
-                    global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO topPlayersTarget = obj;
                     global::com.torvinex.panda.proto.ResourceTO currentTopPlayersReward = obj.topPlayersResourceReward;
                     token = ProtoReader.StartSubItem(reader);
                     global::com.torvinex.panda.proto.ResourceTO topPlayersReward = Read(currentTopPlayersReward, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (topPlayersReward != null)
                     {
-                        topPlayersTarget.topPlayersResourceReward = topPlayersReward;
+                        obj.topPlayersResourceReward = topPlayersReward;
                     }
                     continue;
                 case 4:
@@ -831,14 +828,13 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO(), reader);
                     }
-                    global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO resultsTarget = obj;
                     global::com.torvinex.panda.proto.TerritoryWarFinishedResultsTO currentResults = obj.territoryWarFinishedResults;
                     token = ProtoReader.StartSubItem(reader);
                     global::com.torvinex.panda.proto.TerritoryWarFinishedResultsTO results = Read(currentResults, reader);
                     ProtoReader.EndSubItem(token, reader);
                     if (results != null)
                     {
-                        resultsTarget.territoryWarFinishedResults = results;
+                        obj.territoryWarFinishedResults = results;
                     }
                     continue;
                 default:

@@ -178,13 +178,12 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarPointScale territoryWarPointScale = instance;
 				string text = source.ReadString();
 				// A null string from the reader leaves the existing value untouched instead of
 				// clearing it.
 				if (text != null)
 				{
-					territoryWarPointScale.territoryWarTemplateId = text;
+					instance.territoryWarTemplateId = text;
 				}
 				continue;
 			}
@@ -370,7 +369,6 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarStartNotificationTO territoryWarStartNotificationTO = instance;
 				// The existing clanWar is passed in so a repeated field 1 merges into the same
 				// object instead of replacing it. Likewise, reading into a pre-filled notification
 				// updates its current child.
@@ -382,7 +380,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				// assignment; the returned object may be the one passed in.
 				if (readClanWar != null)
 				{
-					territoryWarStartNotificationTO.clanWar = readClanWar;
+					instance.clanWar = readClanWar;
 				}
 				continue;
 			}
@@ -394,7 +392,6 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarStartNotificationTO territoryWarStartNotificationTO2 = instance;
 				// territoryWar is merged in the same way as clanWar: the current value is read
 				// into and then stored back.
 				TerritoryWarTO territoryWar = instance.territoryWar;
@@ -403,7 +400,7 @@ public sealed partial class PersistenceSerializer : TypeModel
 				ProtoReader.EndSubItem(token, source);
 				if (readTerritoryWar != null)
 				{
-					territoryWarStartNotificationTO2.territoryWar = readTerritoryWar;
+					instance.territoryWar = readTerritoryWar;
 				}
 				continue;
 			}
@@ -539,11 +536,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTemplate territoryWarTemplate = instance;
 				string text = source.ReadString();
 				if (text != null)
 				{
-					territoryWarTemplate.id = text;
+					instance.id = text;
 				}
 				continue;
 			}
@@ -555,11 +551,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTemplate territoryWarTemplate2 = instance;
 				string text2 = source.ReadString();
 				if (text2 != null)
 				{
-					territoryWarTemplate2.energy = text2;
+					instance.energy = text2;
 				}
 				continue;
 			}
@@ -571,11 +566,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTemplate territoryWarTemplate3 = instance;
 				string text3 = source.ReadString();
 				if (text3 != null)
 				{
-					territoryWarTemplate3.territoryMapId = text3;
+					instance.territoryMapId = text3;
 				}
 				continue;
 			}
@@ -622,11 +616,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTemplate territoryWarTemplate4 = instance;
 				string text4 = source.ReadString();
 				if (text4 != null)
 				{
-					territoryWarTemplate4.energyScaleType = text4;
+					instance.energyScaleType = text4;
 				}
 				continue;
 			}
@@ -656,11 +649,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTemplate territoryWarTemplate5 = instance;
 				string text5 = source.ReadString();
 				if (text5 != null)
 				{
-					territoryWarTemplate5.cooldownText = text5;
+					instance.cooldownText = text5;
 				}
 				continue;
 			}
@@ -672,11 +664,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTemplate territoryWarTemplate6 = instance;
 				string text6 = source.ReadString();
 				if (text6 != null)
 				{
-					territoryWarTemplate6.cooldownImage = text6;
+					instance.cooldownImage = text6;
 				}
 				continue;
 			}
@@ -688,11 +679,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTemplate territoryWarTemplate7 = instance;
 				string text7 = source.ReadString();
 				if (text7 != null)
 				{
-					territoryWarTemplate7.cooldownHeader = text7;
+					instance.cooldownHeader = text7;
 				}
 				continue;
 			}
@@ -776,11 +766,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarTO territoryWarTO = instance;
 				string text = source.ReadString();
 				if (text != null)
 				{
-					territoryWarTO.territoryWarTemplateId = text;
+					instance.territoryWarTemplateId = text;
 				}
 				continue;
 			}
@@ -866,11 +855,10 @@ public sealed partial class PersistenceSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				TerritoryWarWhitelistedClanTemplate territoryWarWhitelistedClanTemplate = instance;
 				string text = source.ReadString();
 				if (text != null)
 				{
-					territoryWarWhitelistedClanTemplate.clanId = text;
+					instance.clanId = text;
 				}
 				continue;
 			}

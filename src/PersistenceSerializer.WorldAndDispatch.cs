@@ -72,14 +72,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 																	ProtoBuf.ProtoReader.NoteObject(created, reader);
 																	instance = created;
 																}
-																WarWeaponTemplate descTemplate = instance;
 																string descKey = reader.ReadString();
 																// A null string leaves the previous value in place.
 																// Control then reaches the end of the loop body and
 																// carries on with the next field.
 																if (descKey != null)
 																{
-																	descTemplate.descKey = descKey;
+																	instance.descKey = descKey;
 																	continue;
 																}
 															}
@@ -128,11 +127,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 												ProtoBuf.ProtoReader.NoteObject(created, reader);
 												instance = created;
 											}
-											WarWeaponTemplate spriteTemplate = instance;
 											string uiSprite = reader.ReadString();
 											if (uiSprite != null)
 											{
-												spriteTemplate.uiSprite = uiSprite;
+												instance.uiSprite = uiSprite;
 												continue;
 											}
 										}
@@ -144,11 +142,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 												ProtoBuf.ProtoReader.NoteObject(created, reader);
 												instance = created;
 											}
-											WarWeaponTemplate nameTemplate = instance;
 											string nameKey = reader.ReadString();
 											if (nameKey != null)
 											{
-												nameTemplate.nameKey = nameKey;
+												instance.nameKey = nameKey;
 												continue;
 											}
 										}
@@ -173,11 +170,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 									ProtoBuf.ProtoReader.NoteObject(created, reader);
 									instance = created;
 								}
-								WarWeaponTemplate resourceTemplate = instance;
 								string purchaseResource = reader.ReadString();
 								if (purchaseResource != null)
 								{
-									resourceTemplate.purchaseResource = purchaseResource;
+									instance.purchaseResource = purchaseResource;
 									continue;
 								}
 							}
@@ -219,11 +215,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					instance = created;
 				}
-				WarWeaponTemplate weaponTypeTemplate = instance;
 				string weaponType = reader.ReadString();
 				if (weaponType != null)
 				{
-					weaponTypeTemplate.weaponType = weaponType;
+					instance.weaponType = weaponType;
 					continue;
 				}
 			}
@@ -235,11 +230,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					instance = created;
 				}
-				WarWeaponTemplate idTemplate = instance;
 				string id = reader.ReadString();
 				if (id != null)
 				{
-					idTemplate.id = id;
+					instance.id = id;
 					continue;
 				}
 			}
@@ -318,11 +312,10 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					instance = created;
 				}
-				WeaponBonusTO bonus = instance;
 				string weaponId = reader.ReadString();
 				if (weaponId != null)
 				{
-					bonus.weaponId = weaponId;
+					instance.weaponId = weaponId;
 				}
 			}
 		}
