@@ -30,9 +30,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 	/// </summary>
 	private static void Write(com.torvinex.panda.proto.ClanTournamentTemplate obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanTournamentTemplate))
+		if (obj.GetType() != typeof(com.torvinex.panda.proto.ClanTournamentTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanTournamentTemplate), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanTournamentTemplate), obj.GetType());
 		}
 		string id = obj.id;
 		if (id != null)
@@ -239,9 +239,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 	{
 		// Only the exact type is accepted; a subclass throws here instead of being written as its
 		// base and losing its extra members.
-		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanTrophyChangeNotificationTO))
+		if (obj.GetType() != typeof(com.torvinex.panda.proto.ClanTrophyChangeNotificationTO))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanTrophyChangeNotificationTO), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanTrophyChangeNotificationTO), obj.GetType());
 		}
 		string clanId = obj.clanId;
 		// A null clanId writes nothing, so reading the result leaves clanId at the value the
@@ -429,9 +429,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 	/// </summary>
 	private static void Write(com.torvinex.panda.proto.ClanWarDeclaredTO obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanWarDeclaredTO))
+		if (obj.GetType() != typeof(com.torvinex.panda.proto.ClanWarDeclaredTO))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarDeclaredTO), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarDeclaredTO), obj.GetType());
 		}
 		string initiatorClide = obj.initiatorClide;
 		if (initiatorClide != null)
@@ -589,9 +589,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 	/// </summary>
 	private static void Write(com.torvinex.panda.proto.ClanWarFinishedTO obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanWarFinishedTO))
+		if (obj.GetType() != typeof(com.torvinex.panda.proto.ClanWarFinishedTO))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarFinishedTO), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarFinishedTO), obj.GetType());
 		}
 		com.torvinex.panda.proto.ResourceTO resourceReward = obj.resourceReward;
 		SubItemToken val;
@@ -741,9 +741,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 
 	private static void Write(com.torvinex.panda.proto.ClanWarFlagChangeNotificationTO obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanWarFlagChangeNotificationTO))
+		if (obj.GetType() != typeof(com.torvinex.panda.proto.ClanWarFlagChangeNotificationTO))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarFlagChangeNotificationTO), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarFlagChangeNotificationTO), obj.GetType());
 		}
 		string clanId = obj.clanId;
 		if (clanId != null)
@@ -825,9 +825,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 	/// </summary>
 	private static void Write(com.torvinex.panda.proto.ClanWarRewards obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanWarRewards))
+		if (obj.GetType() != typeof(com.torvinex.panda.proto.ClanWarRewards))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarRewards), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarRewards), obj.GetType());
 		}
 		// honourLevel is always written, even when zero, while premium and clanXP are left out
 		// when zero.
@@ -914,9 +914,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 	/// </summary>
 	private static void Write(com.torvinex.panda.proto.ClanWarRewardV2Template obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(com.torvinex.panda.proto.ClanWarRewardV2Template))
+		if (obj.GetType() != typeof(com.torvinex.panda.proto.ClanWarRewardV2Template))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarRewardV2Template), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(com.torvinex.panda.proto.ClanWarRewardV2Template), obj.GetType());
 		}
 		string id = obj.id;
 		if (id != null)

@@ -30,15 +30,15 @@ public sealed partial class PersistenceSerializer : TypeModel
         // varints, 90 minutes takes one byte and 300 takes two. A negative Int32 is sign-extended
         // and takes ten bytes.
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-        ProtoWriter.WriteInt64((long)obj.registrationStart, dest);
+        ProtoWriter.WriteInt64(obj.registrationStart, dest);
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-        ProtoWriter.WriteInt64((long)obj.registrationEnd, dest);
+        ProtoWriter.WriteInt64(obj.registrationEnd, dest);
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-        ProtoWriter.WriteInt32((int)obj.durationMinutes, dest);
+        ProtoWriter.WriteInt32(obj.durationMinutes, dest);
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-        ProtoWriter.WriteInt32((int)obj.preContestMinutes, dest);
+        ProtoWriter.WriteInt32(obj.preContestMinutes, dest);
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-        ProtoWriter.WriteInt32((int)obj.postContestMinutes, dest);
+        ProtoWriter.WriteInt32(obj.postContestMinutes, dest);
         // Like id, contestType is skipped only when null. An empty string is still written.
         if(obj.contestType != null)
         {
@@ -283,7 +283,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         if(obj.rewardDurationMinutes != default(int))
         {
             ProtoWriter.WriteFieldHeader(52, WireType.Variant, dest);
-            ProtoWriter.WriteInt32((int)obj.rewardDurationMinutes, dest);
+            ProtoWriter.WriteInt32(obj.rewardDurationMinutes, dest);
         }
         if((obj.enrollContestHudCountdownText != null) && (obj.enrollContestHudCountdownText != ""))
         {

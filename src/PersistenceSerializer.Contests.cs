@@ -26,7 +26,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           // Times are read as 64-bit varints, so no narrowing happens on the way in.
@@ -36,7 +36,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           instance.endTime = source.ReadInt64();
@@ -45,7 +45,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           string str1 = source.ReadString();
@@ -60,7 +60,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           string str2 = source.ReadString();
@@ -74,7 +74,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           string str3 = source.ReadString();
@@ -88,7 +88,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           string str4 = source.ReadString();
@@ -102,7 +102,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           string str5 = source.ReadString();
@@ -116,7 +116,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
           string str6 = source.ReadString();
@@ -132,10 +132,10 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-            ProtoReader.NoteObject((object) contentDiff, source);
+            ProtoReader.NoteObject(contentDiff, source);
             instance = contentDiff;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
@@ -144,7 +144,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
     if (instance == null)
     {
       global::com.torvinex.panda.proto.ContentDiff contentDiff = new global::com.torvinex.panda.proto.ContentDiff();
-      ProtoReader.NoteObject((object) contentDiff, source);
+      ProtoReader.NoteObject(contentDiff, source);
       instance = contentDiff;
     }
     return instance;
@@ -188,7 +188,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
       // The flag is a length-prefixed nested message, hence WireType.String. StartSubItem and
       // EndSubItem must surround the nested write so that the length gets written.
-      SubItemToken token = ProtoWriter.StartSubItem((object) flag, dest);
+      SubItemToken token = ProtoWriter.StartSubItem(flag, dest);
       global::PersistenceSerializer.Write(flag, dest);
       ProtoWriter.EndSubItem(token, dest);
     }
@@ -215,7 +215,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
     }
     // Stored unknown fields are appended after the known ones. Readers match on field number, not
     // position, so this order does not change what is read.
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -235,7 +235,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
           string str1 = source.ReadString();
@@ -249,7 +249,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
           string str2 = source.ReadString();
@@ -263,7 +263,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
           string str3 = source.ReadString();
@@ -277,7 +277,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
           global::com.torvinex.panda.proto.ClanFlagSettingTO flag = instance.flag;
@@ -300,7 +300,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
           instance.score = source.ReadInt32();
@@ -309,7 +309,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
           string str4 = source.ReadString();
@@ -323,7 +323,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
           string str5 = source.ReadString();
@@ -337,17 +337,17 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-            ProtoReader.NoteObject((object) contestResultTo, source);
+            ProtoReader.NoteObject(contestResultTo, source);
             instance = contestResultTo;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       global::com.torvinex.panda.proto.ContestResultTO contestResultTo = new global::com.torvinex.panda.proto.ContestResultTO();
-      ProtoReader.NoteObject((object) contestResultTo, source);
+      ProtoReader.NoteObject(contestResultTo, source);
       instance = contestResultTo;
     }
     return instance;
@@ -447,7 +447,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
       ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
       ProtoWriter.WriteInt32(claimTimeExpiryDays, dest);
     }
-    ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+    ProtoWriter.AppendExtensionData(instance, dest);
   }
 
   /// <summary>
@@ -467,7 +467,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str1 = source.ReadString();
@@ -481,7 +481,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str2 = source.ReadString();
@@ -495,7 +495,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           instance.pointsThreshold = source.ReadInt32();
@@ -504,7 +504,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str3 = source.ReadString();
@@ -518,7 +518,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str4 = source.ReadString();
@@ -532,7 +532,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str5 = source.ReadString();
@@ -546,7 +546,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str6 = source.ReadString();
@@ -560,7 +560,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str7 = source.ReadString();
@@ -574,7 +574,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str8 = source.ReadString();
@@ -588,7 +588,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           instance.rewardQuantity = source.ReadInt32();
@@ -597,7 +597,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           instance.rewardTimeDays = source.ReadInt32();
@@ -606,7 +606,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           string str9 = source.ReadString();
@@ -620,7 +620,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
           instance.claimTimeExpiryDays = source.ReadInt32();
@@ -629,17 +629,17 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
           if (instance == null)
           {
             global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-            ProtoReader.NoteObject((object) contestRewardTemplate, source);
+            ProtoReader.NoteObject(contestRewardTemplate, source);
             instance = contestRewardTemplate;
           }
-          source.AppendExtensionData((IExtensible) instance);
+          source.AppendExtensionData(instance);
           continue;
       }
     }
     if (instance == null)
     {
       global::com.torvinex.panda.proto.ContestRewardTemplate contestRewardTemplate = new global::com.torvinex.panda.proto.ContestRewardTemplate();
-      ProtoReader.NoteObject((object) contestRewardTemplate, source);
+      ProtoReader.NoteObject(contestRewardTemplate, source);
       instance = contestRewardTemplate;
     }
     return instance;
@@ -662,7 +662,7 @@ public sealed partial class PersistenceSerializer : global::ProtoBuf.Meta.TypeMo
     else if (instance == global::com.torvinex.panda.proto.ContestStatusTO.Closed)
       ProtoWriter.WriteInt32(2, dest);
     else
-      ProtoWriter.ThrowEnumException(dest, (object) instance);
+      ProtoWriter.ThrowEnumException(dest, instance);
   }
 
   /// <summary>

@@ -96,7 +96,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 ProtoWriter.WriteString(clide, writer);
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -155,7 +155,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     // Unknown field numbers are kept as extension data rather than dropped. Write
                     // appends them after the known fields, so fields from a newer schema survive a
                     // read-write cycle.
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -286,7 +286,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         }
         // Unknown fields captured during Read are emitted last, after field 10, whatever their
         // position was in the input.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     static global::com.torvinex.panda.proto.TerritoryNodeTemplate Read(global::com.torvinex.panda.proto.TerritoryNodeTemplate obj, ProtoReader reader)
@@ -434,7 +434,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeTemplate(), reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -473,7 +473,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     // StartSubItem and EndSubItem bracket the nested message so that it is framed
                     // with its byte length. The two calls must stay paired in this order, with
                     // only the nested message written between them.
-                    SubItemToken token1 = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoWriter.EndSubItem(token1, writer);
                 }
@@ -485,7 +485,7 @@ public sealed partial class PersistenceSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteString(obj.ownedClanId, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     static global::com.torvinex.panda.proto.TerritoryNodeTO Read(global::com.torvinex.panda.proto.TerritoryNodeTO obj, ProtoReader reader)
@@ -542,7 +542,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeTO(), reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -573,14 +573,14 @@ public sealed partial class PersistenceSerializer : TypeModel
                 {
                     global::com.torvinex.panda.proto.ActiveWarWeaponTO current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token1 = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token1 = ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoWriter.EndSubItem(token1, writer);
                 }
             }
             finally { ((IDisposable)enumerator).Dispose(); }
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -617,7 +617,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryNodeWeaponChangeNotificationTO(), reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -648,7 +648,7 @@ public sealed partial class PersistenceSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(obj.territoryPoints, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -685,7 +685,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryWarFinishedClanResultTO(), reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }
@@ -709,21 +709,21 @@ public sealed partial class PersistenceSerializer : TypeModel
         if (obj.resourceReward != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-            SubItemToken token1 = ProtoWriter.StartSubItem((object)obj.resourceReward, writer);
+            SubItemToken token1 = ProtoWriter.StartSubItem(obj.resourceReward, writer);
             Write(obj.resourceReward, writer);
             ProtoWriter.EndSubItem(token1, writer);
         }
         if (obj.clanWar != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken token2 = ProtoWriter.StartSubItem((object)obj.clanWar, writer);
+            SubItemToken token2 = ProtoWriter.StartSubItem(obj.clanWar, writer);
             Write(obj.clanWar, writer);
             ProtoWriter.EndSubItem(token2, writer);
         }
         if (obj.topPlayersResourceReward != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token3 = ProtoWriter.StartSubItem((object)obj.topPlayersResourceReward, writer);
+            SubItemToken token3 = ProtoWriter.StartSubItem(obj.topPlayersResourceReward, writer);
             Write(obj.topPlayersResourceReward, writer);
             ProtoWriter.EndSubItem(token3, writer);
         }
@@ -745,11 +745,11 @@ public sealed partial class PersistenceSerializer : TypeModel
         if (obj.territoryWarFinishedResults != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-            SubItemToken token4 = ProtoWriter.StartSubItem((object)obj.territoryWarFinishedResults, writer);
+            SubItemToken token4 = ProtoWriter.StartSubItem(obj.territoryWarFinishedResults, writer);
             Write(obj.territoryWarFinishedResults, writer);
             ProtoWriter.EndSubItem(token4, writer);
         }
-        ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
@@ -842,7 +842,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                     {
                         ProtoReader.NoteObject(obj = new global::com.torvinex.panda.proto.TerritoryWarFinishedNotificationTO(), reader);
                     }
-                    reader.AppendExtensionData((IExtensible)obj);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
         }

@@ -24,7 +24,7 @@ public sealed partial class PersistenceSerializer : TypeModel
         }
         // Fields this model did not recognise on read are written back after the known ones, so a
         // round trip keeps data from newer schemas.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads fields until the end of the current message or sub-item. A passed-in obj is filled in
@@ -89,7 +89,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 }
             }
         } // END list troops
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads an audit record. Repeated field-2 entries are appended to the troops list in wire
@@ -160,7 +160,7 @@ public sealed partial class PersistenceSerializer : TypeModel
                 }
             }
         } // END list trapsRemaining
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
     /// Reads a trap list. Consecutive field-1 entries are gathered in one pass; non-adjacent ones
@@ -484,7 +484,7 @@ public sealed partial class PersistenceSerializer : TypeModel
             }
         } // END list cachedAbGroups
         // Extension data is appended last, after all known fields, as in the other writers.
-        ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
+        ProtoWriter.AppendExtensionData(obj, dest);
     }
 
     private static com.torvinex.panda.proto.TriggerTemplate Read(com.torvinex.panda.proto.TriggerTemplate obj, ProtoReader source)

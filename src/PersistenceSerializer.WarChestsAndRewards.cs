@@ -91,58 +91,58 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
             // The object is created lazily on the first field so that an empty message still
             // yields an instance (see the fallback after the loop), and NoteObject registers it
             // with the reader before any nested data refers back to it.
-            case 1: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string id = reader.ReadString();
+            case 1: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string id = reader.ReadString();
               // A null string leaves the current value in place rather than clearing it, so
               // merging into an existing object keeps fields the stream does not carry.
               if (id != null)
               { obj.id = id; continue; }
               continue;
-            case 2: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string nameKey = reader.ReadString();
+            case 2: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string nameKey = reader.ReadString();
               if (nameKey != null)
               { obj.nameKey = nameKey; continue; }
               continue;
-            case 3: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string spriteName = reader.ReadString();
+            case 3: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string spriteName = reader.ReadString();
               if (spriteName != null)
               { obj.spriteName = spriteName; continue; }
               continue;
-            case 4: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string descKey = reader.ReadString();
+            case 4: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string descKey = reader.ReadString();
               if (descKey != null)
               { obj.descKey = descKey; continue; }
               continue;
-            case 5: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.hideInShop = reader.ReadInt32(); continue;
-            case 6: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string actionData = reader.ReadString();
+            case 5: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.hideInShop = reader.ReadInt32(); continue;
+            case 6: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string actionData = reader.ReadString();
               if (actionData != null)
               { obj.actionData = actionData; continue; }
               continue;
-            case 7: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string rewardResource = reader.ReadString();
+            case 7: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string rewardResource = reader.ReadString();
               if (rewardResource != null)
               { obj.rewardResource = rewardResource; continue; }
               continue;
-            case 8: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.rewardAmount = reader.ReadInt32(); continue;
-            case 9: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.sortOrder = reader.ReadInt32(); continue;
-            case 10: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string action = reader.ReadString();
+            case 8: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.rewardAmount = reader.ReadInt32(); continue;
+            case 9: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.sortOrder = reader.ReadInt32(); continue;
+            case 10: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string action = reader.ReadString();
               if (action != null)
               { obj.action = action; continue; }
               continue;
-            case 11: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string repeatability = reader.ReadString();
+            case 11: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string repeatability = reader.ReadString();
               if (repeatability != null)
               { obj.repeatability = repeatability; continue; }
               continue;
-            case 12: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string buttonKey = reader.ReadString();
+            case 12: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string buttonKey = reader.ReadString();
               if (buttonKey != null)
               { obj.buttonKey = buttonKey; continue; }
               continue;
-            case 13: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.abGroup = reader.ReadInt32(); continue;
+            case 13: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.abGroup = reader.ReadInt32(); continue;
             // Field numbers not listed above are stored as extension data on the object, so they
             // survive a later write through AppendExtensionData instead of being dropped.
-            default: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } reader.AppendExtensionData((ProtoBuf.IExtensible) obj); continue;
+            default: if (obj == null) { obj = new com.torvinex.panda.proto.ViralTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } reader.AppendExtensionData(obj); continue;
           }
         }
         // A message with no fields at all still returns a new, registered instance, never null.
         if (obj == null)
         {
           obj = new com.torvinex.panda.proto.ViralTemplate();
-          ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+          ProtoBuf.ProtoReader.NoteObject(obj, reader);
         }
         return obj;
       }
@@ -157,7 +157,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         case com.torvinex.panda.proto.WarChestDonationResult.OK: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
         case com.torvinex.panda.proto.WarChestDonationResult.NOK: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
         // Any other value, such as an undefined cast, throws instead of writing an unknown number.
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
       }
     }
     
@@ -182,8 +182,8 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
     {
       // Only the exact type is accepted; a subclass throws, because this writer knows only this
       // type's fields and would silently lose a subclass's extra data.
-      if (((object) obj).GetType() != typeof (com.torvinex.panda.proto.WarchestOptionTemplate))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarchestOptionTemplate), ((object) obj).GetType());
+      if (obj.GetType() != typeof (com.torvinex.panda.proto.WarchestOptionTemplate))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarchestOptionTemplate), obj.GetType());
       string id = obj.id;
       if (id != null)
       {
@@ -218,7 +218,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       }
       // Extension data is appended last, after all known fields, so unknown fields read earlier
       // are re-emitted unchanged.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static com.torvinex.panda.proto.WarchestOptionTemplate Read(com.torvinex.panda.proto.WarchestOptionTemplate obj, ProtoBuf.ProtoReader reader)
@@ -228,29 +228,29 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       {
         switch (fieldHeader)
         {
-          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string id = reader.ReadString();
+          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string id = reader.ReadString();
             if (id != null)
             { obj.id = id; continue; }
             continue;
-          case 2: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.playerHasLessThan = reader.ReadInt32(); continue;
-          case 3: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.option1 = reader.ReadInt32(); continue;
-          case 4: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.option2 = reader.ReadInt32(); continue;
-          case 5: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } obj.option3 = reader.ReadInt32(); continue;
-          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } reader.AppendExtensionData((ProtoBuf.IExtensible) obj); continue;
+          case 2: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.playerHasLessThan = reader.ReadInt32(); continue;
+          case 3: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.option1 = reader.ReadInt32(); continue;
+          case 4: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.option2 = reader.ReadInt32(); continue;
+          case 5: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } obj.option3 = reader.ReadInt32(); continue;
+          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarchestOptionTemplate(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } reader.AppendExtensionData(obj); continue;
         }
       }
       if (obj == null)
       {
         obj = new com.torvinex.panda.proto.WarchestOptionTemplate();
-        ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+        ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     
     private static void Write(com.torvinex.panda.proto.WarChestTO obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (com.torvinex.panda.proto.WarChestTO))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarChestTO), ((object) obj).GetType());
+      if (obj.GetType() != typeof (com.torvinex.panda.proto.WarChestTO))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarChestTO), obj.GetType());
       System.Collections.Generic.List<com.torvinex.panda.proto.ResourceChestTO> resources = obj.resources;
       // A null list writes nothing, and so does an empty one; both read back as a list that is not
       // replaced.
@@ -261,12 +261,12 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
           // Each list element is written as its own field-1 entry, length-delimited; the token
           // ties StartSubItem to EndSubItem so the length prefix covers exactly this element.
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           PersistenceSerializer.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static com.torvinex.panda.proto.WarChestTO Read(com.torvinex.panda.proto.WarChestTO obj, ProtoBuf.ProtoReader reader)
@@ -278,7 +278,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         {
           // Repeated field: new items are appended to the existing list, so reading into an object
           // that already has resources merges rather than replaces.
-          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarChestTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } System.Collections.Generic.List<com.torvinex.panda.proto.ResourceChestTO> resources = obj.resources;
+          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarChestTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } System.Collections.Generic.List<com.torvinex.panda.proto.ResourceChestTO> resources = obj.resources;
             if (resources == null)
               resources = obj.resources = new System.Collections.Generic.List<com.torvinex.panda.proto.ResourceChestTO>();
             // The field number is captured so the loop below keeps consuming consecutive items of
@@ -299,33 +299,33 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
             }
             while (reader.TryReadFieldHeader(resourcesField));
             continue;
-          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarChestTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } reader.AppendExtensionData((ProtoBuf.IExtensible) obj); continue;
+          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarChestTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } reader.AppendExtensionData(obj); continue;
         }
       }
       if (obj == null)
       {
         obj = new com.torvinex.panda.proto.WarChestTO();
-        ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+        ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     
     private static void Write(com.torvinex.panda.proto.WarRewardsTO obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (com.torvinex.panda.proto.WarRewardsTO))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarRewardsTO), ((object) obj).GetType());
+      if (obj.GetType() != typeof (com.torvinex.panda.proto.WarRewardsTO))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarRewardsTO), obj.GetType());
       System.Collections.Generic.List<com.torvinex.panda.proto.WarRewardTO> rewards = obj.rewards;
       if (rewards != null)
       {
         foreach (com.torvinex.panda.proto.WarRewardTO current in rewards)
         {
           ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
-          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) current, writer);
+          ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(current, writer);
           PersistenceSerializer.Write(current, writer);
           ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static com.torvinex.panda.proto.WarRewardsTO Read(com.torvinex.panda.proto.WarRewardsTO obj, ProtoBuf.ProtoReader reader)
@@ -335,7 +335,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       {
         switch (fieldHeader)
         {
-          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardsTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } System.Collections.Generic.List<com.torvinex.panda.proto.WarRewardTO> rewards = obj.rewards;
+          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardsTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } System.Collections.Generic.List<com.torvinex.panda.proto.WarRewardTO> rewards = obj.rewards;
             if (rewards == null)
               rewards = obj.rewards = new System.Collections.Generic.List<com.torvinex.panda.proto.WarRewardTO>();
             // Captured so TryReadFieldHeader only continues while the next header is this same
@@ -351,21 +351,21 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
             }
             while (reader.TryReadFieldHeader(rewardsField));
             continue;
-          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardsTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } reader.AppendExtensionData((ProtoBuf.IExtensible) obj); continue;
+          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardsTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } reader.AppendExtensionData(obj); continue;
         }
       }
       if (obj == null)
       {
         obj = new com.torvinex.panda.proto.WarRewardsTO();
-        ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+        ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
     
     private static void Write(com.torvinex.panda.proto.WarRewardTO obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (com.torvinex.panda.proto.WarRewardTO))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarRewardTO), ((object) obj).GetType());
+      if (obj.GetType() != typeof (com.torvinex.panda.proto.WarRewardTO))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarRewardTO), obj.GetType());
       string clide = obj.clide;
       // Unlike timeSequenceId, an empty clide is still written; only null is skipped.
       if (clide != null)
@@ -387,11 +387,11 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       if (reward != null)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
-        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem((object) reward, writer);
+        ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(reward, writer);
         PersistenceSerializer.Write(reward, writer);
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static com.torvinex.panda.proto.WarRewardTO Read(com.torvinex.panda.proto.WarRewardTO obj, ProtoBuf.ProtoReader reader)
@@ -401,17 +401,17 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       {
         switch (fieldHeader)
         {
-          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string clide = reader.ReadString();
+          case 1: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string clide = reader.ReadString();
             if (clide != null)
             { obj.clide = clide; continue; }
             continue;
-          case 2: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } string timeSequenceId = reader.ReadString();
+          case 2: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } string timeSequenceId = reader.ReadString();
             if (timeSequenceId != null)
             { obj.timeSequenceId = timeSequenceId; continue; }
             continue;
           // The existing reward, if any, is passed in so the nested reader merges into it; a
           // second occurrence of field 3 updates the same ResourceTO rather than starting over.
-          case 3: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } com.torvinex.panda.proto.ResourceTO reward = obj.reward;
+          case 3: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } com.torvinex.panda.proto.ResourceTO reward = obj.reward;
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
             // Nested messages are length-delimited and read between StartSubItem and EndSubItem.
             com.torvinex.panda.proto.ResourceTO resourceTo = PersistenceSerializer.Read(reward, reader);
@@ -419,13 +419,13 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
             if (resourceTo != null)
             { obj.reward = resourceTo; continue; }
             continue;
-          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject((object) obj, reader); } reader.AppendExtensionData((ProtoBuf.IExtensible) obj); continue;
+          default: if (obj == null) { obj = new com.torvinex.panda.proto.WarRewardTO(); ProtoBuf.ProtoReader.NoteObject(obj, reader); } reader.AppendExtensionData(obj); continue;
         }
       }
       if (obj == null)
       {
         obj = new com.torvinex.panda.proto.WarRewardTO();
-        ProtoBuf.ProtoReader.NoteObject((object) obj, reader);
+        ProtoBuf.ProtoReader.NoteObject(obj, reader);
       }
       return obj;
     }
@@ -448,7 +448,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         case com.torvinex.panda.proto.WarWeaponPlaceResult.NODE_NOT_IN_AREA: ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
         case com.torvinex.panda.proto.WarWeaponPlaceResult.NOT_EXCLUSIVE_ATTACK: ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
         case com.torvinex.panda.proto.WarWeaponPlaceResult.WRONG_NODE_LEVEL: ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
-        default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object) value); break;
+        default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, value); break;
       }
     }
     
@@ -477,8 +477,8 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
     
     private static void Write(com.torvinex.panda.proto.WarWeaponTemplate obj, ProtoBuf.ProtoWriter writer)
     {
-      if (((object) obj).GetType() != typeof (com.torvinex.panda.proto.WarWeaponTemplate))
-        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarWeaponTemplate), ((object) obj).GetType());
+      if (obj.GetType() != typeof (com.torvinex.panda.proto.WarWeaponTemplate))
+        ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (com.torvinex.panda.proto.WarWeaponTemplate), obj.GetType());
       string id = obj.id;
       // The id is written whenever it is non-null, even when empty, while the other strings below
       // skip empty values.
@@ -502,7 +502,7 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
       float wpEarnMultiplier = obj.wpEarnMultiplier;
       // The float is compared as a double against 0.0 and omitted when zero; it is written as
       // Fixed32, four bytes, unlike the variable-length integers.
-      if ((double) wpEarnMultiplier != 0.0)
+      if (wpEarnMultiplier != 0.0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed32, writer);
         ProtoBuf.ProtoWriter.WriteSingle(wpEarnMultiplier, writer);
@@ -578,6 +578,6 @@ public sealed partial class PersistenceSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteBoolean(countedOnWcUi, writer);
       }
       // Any unknown fields kept from an earlier read are written after field 15.
-      ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+      ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

@@ -30,9 +30,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 	{
 		// Only the exact type is accepted; a subclass would lose its extra fields on the wire, so
 		// protobuf-net rejects it here instead of writing a partial record.
-		if (((object)instance).GetType() != typeof(BattleUpdateAuditChange))
+		if (instance.GetType() != typeof(BattleUpdateAuditChange))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BattleUpdateAuditChange), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BattleUpdateAuditChange), instance.GetType());
 		}
 		string text = instance.defenderClide;
 		if (text != null)
@@ -136,9 +136,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 
 	private static void Write(BonusBundleTemplate instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(BonusBundleTemplate))
+		if (instance.GetType() != typeof(BonusBundleTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BonusBundleTemplate), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BonusBundleTemplate), instance.GetType());
 		}
 		// The id is written whenever it is non-null, even when empty, unlike the other strings
 		// below, which also skip "". An empty id therefore survives a round trip while other empty
@@ -308,9 +308,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 
 	private static void Write(BoostBuildingAuditChange instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(BoostBuildingAuditChange))
+		if (instance.GetType() != typeof(BoostBuildingAuditChange))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BoostBuildingAuditChange), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BoostBuildingAuditChange), instance.GetType());
 		}
 		int num = instance.buildingId;
 		// buildingId has no default check and is always written, zero included, so the record
@@ -355,9 +355,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 
 	private static void Write(BuffTemplate instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(BuffTemplate))
+		if (instance.GetType() != typeof(BuffTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BuffTemplate), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BuffTemplate), instance.GetType());
 		}
 		string text = instance.id;
 		if (text != null)
@@ -784,9 +784,9 @@ public sealed partial class PersistenceSerializer : TypeModel
 
 	private static void Write(BuildingBoostTemplate instance, ProtoWriter writer)
 	{
-		if (((object)instance).GetType() != typeof(BuildingBoostTemplate))
+		if (instance.GetType() != typeof(BuildingBoostTemplate))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(BuildingBoostTemplate), ((object)instance).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(BuildingBoostTemplate), instance.GetType());
 		}
 		string text = instance.id;
 		if (text != null)
