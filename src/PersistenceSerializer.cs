@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Security;
 using com.torvinex.panda.proto;
 using ProtoBuf;
 using ProtoBuf.Meta;
